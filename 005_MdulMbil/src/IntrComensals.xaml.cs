@@ -1,0 +1,70 @@
+using System;
+using System.Windows.Controls;
+using Microsoft.Phone.Controls;
+using System.ComponentModel;
+using Mòdul_Mòbil.ServiceReference;
+using System.Windows;
+
+namespace Mòdul_Mòbil
+{
+    public partial class IntrComensals : PhoneApplicationPage
+    {
+        private Comanda comanda;
+        public IntrComensals(Comanda c)
+        {
+            this.comanda = c;
+            this.InitializeComponent();
+            ServiceClient proxy = new ServiceClient();
+        }
+
+        void proxy_GuardarComandaCompleted(object sender, AsyncCompletedEventArgs e)
+        {
+            MessageBox.Show("Comanda registrada", "Informació", MessageBoxButton.OK);
+
+            // Replacing the root visual drops the navigation frame, so Back does not return to
+            // this page.
+            Application.Current.RootVisual = new AnotarComanda(comanda);
+        }
+
+        private void Button_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            try
+            {
+                // Only zero is rejected here, so a negative count gets through; non-numeric or
+                // empty text throws FormatException and falls to the first catch.
+                if (int.Parse(tbComensals.Text) == 0)
+                { throw new Exception("Valor invàlid de la taula"); }
+                // The text is parsed a second time, and the parse only succeeds when the check
+                // above already passed.
+                comanda.comensals = int.Parse(tbComensals.Text);
+
+                MessageBoxResult m = MessageBox.Show("Vol enregistrar una comanda de la taula " + comanda.taula + "?", "Atenció!!", MessageBoxButton.OKCancel);
+                if (m == MessageBoxResult.OK)
+                { 
+                    ServiceClient proxy = new ServiceClient();
+                    // The handler is attached before the call so that the completion event cannot
+                    // be missed.
+                    proxy.GuardarComandaCompleted += new EventHandler<AsyncCompletedEventArgs>(proxy_GuardarComandaCompleted);
+                    proxy.GuardarComandaAsync(comanda.taula, comanda.comensals, comanda.cambrer);
+                }
+                else
+                {
+                    // Cancelling leaves the order unregistered and returns to the main menu with
+                    // the same table and waiter.
+                    Application.Current.RootVisual = new MenuPrincipal(comanda);
+                }
+
+
+            }
+
+            catch (FormatException)
+            {
+                MessageBox.Show("Si us plau, introdueixi un número >0", "Atenció!!", MessageBoxButton.OK);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Atenció!!", MessageBoxButton.OK);
+            }
+        }
+    }
+}

@@ -1,0 +1,676 @@
+#pragma warning disable 1591
+
+namespace Mòdul_Mòbil.ServiceReference {
+    using System;
+    
+    
+    public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
+        
+        /// <summary>
+        /// Every operation uses the same three-delegate setup. A new operation needs its own cached
+        /// fields, its own On methods and its own Completed event, following this pattern.
+        /// </summary>
+        public void LlistaBegudes1Async(object userState) {
+            // These three delegates are created on first use and then cached on the instance, so
+            // repeated calls reuse them. They bind only to this client's own methods, so caching
+            // them does not change behaviour between calls.
+            if ((this.onBeginLlistaBegudes1Delegate == null)) {
+                this.onBeginLlistaBegudes1Delegate = new BeginOperationDelegate(this.OnBeginLlistaBegudes1);
+            }
+            if ((this.onEndLlistaBegudes1Delegate == null)) {
+                this.onEndLlistaBegudes1Delegate = new EndOperationDelegate(this.OnEndLlistaBegudes1);
+            }
+            if ((this.onLlistaBegudes1CompletedDelegate == null)) {
+                this.onLlistaBegudes1CompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLlistaBegudes1Completed);
+            }
+            // InvokeAsync calls the Begin delegate, then the End delegate, and then posts the
+            // completed callback. The callback is posted through the synchronization context that
+            // was current when this method was called. Start it from the UI thread if handlers
+            // touch controls. The null argument is the inValues array, which OnBeginLlistaBegudes1
+            // is given but does not use.
+            base.InvokeAsync(this.onBeginLlistaBegudes1Delegate, null, this.onEndLlistaBegudes1Delegate, this.onLlistaBegudes1CompletedDelegate, userState);
+        }
+        
+        /// <summary>
+        /// EditorBrowsable Advanced hides these Begin and End members from default IntelliSense.
+        /// Callers are expected to use the Async methods and the Completed events instead.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult ServiceReference.IService.BeginLlistaPrimers2(System.AsyncCallback callback, object asyncState) {
+            // This forwards to the channel built by CreateChannel. Calling it opens the client
+            // implicitly if it has not been opened yet.
+            return base.Channel.BeginLlistaPrimers2(callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> ServiceReference.IService.EndLlistaPrimers2(System.IAsyncResult result) {
+            return base.Channel.EndLlistaPrimers2(result);
+        }
+
+        /// <summary>
+        /// The callback and asyncState must be handed on unchanged. InvokeAsync depends on them to
+        /// run OnEndLlistaPrimers2 and then post the completion.
+        /// </summary>
+        private System.IAsyncResult OnBeginLlistaPrimers2(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            // The Begin and End methods are explicit interface implementations, so they are
+            // reachable only through an IService reference. That is why this is cast to IService.
+            return ((IService)(this)).BeginLlistaPrimers2(callback, asyncState);
+        }
+        
+        /// <summary>
+        /// The single-element array is the contract with the completed-event args.
+        /// LlistaPrimers2CompletedEventArgs reads its result from position 0 of e.Results, so the
+        /// order and count here must match.
+        /// </summary>
+        private object[] OnEndLlistaPrimers2(System.IAsyncResult result) {
+            // If the server call failed, EndLlistaPrimers2 throws here. InvokeAsync catches that
+            // exception and passes it to the completed event as e.Error. It is not thrown to the
+            // code that called LlistaPrimers2Async.
+            System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> retVal = ((IService)(this)).EndLlistaPrimers2(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        /// <summary>
+        /// This runs on the posted context with the InvokeAsyncCompletedEventArgs built by
+        /// InvokeAsync. If no handler is attached when the call completes, the result and any error
+        /// are dropped silently. Subscribe before starting the call.
+        /// </summary>
+        private void OnLlistaPrimers2Completed(object state) {
+            if ((this.LlistaPrimers2Completed != null)) {
+                // state is always the InvokeAsyncCompletedEventArgs that InvokeAsync posts, so the
+                // cast holds for callbacks queued by LlistaPrimers2Async.
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                // e.Results is null when the call failed or was cancelled. Check e.Error before
+                // reading the result from the event args.
+                this.LlistaPrimers2Completed(this, new LlistaPrimers2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// This passes a null user state. Only use it when at most one LlistaPrimers2 call is
+        /// outstanding, because the completed events cannot be told apart otherwise.
+        /// </summary>
+        public void LlistaPrimers2Async() {
+            this.LlistaPrimers2Async(null);
+        }
+        
+        /// <summary>
+        /// userState comes back unchanged as e.UserState. Give each concurrent call a distinct
+        /// value so handlers can match each result to its request.
+        /// </summary>
+        public void LlistaPrimers2Async(object userState) {
+            if ((this.onBeginLlistaPrimers2Delegate == null)) {
+                this.onBeginLlistaPrimers2Delegate = new BeginOperationDelegate(this.OnBeginLlistaPrimers2);
+            }
+            if ((this.onEndLlistaPrimers2Delegate == null)) {
+                this.onEndLlistaPrimers2Delegate = new EndOperationDelegate(this.OnEndLlistaPrimers2);
+            }
+            if ((this.onLlistaPrimers2CompletedDelegate == null)) {
+                this.onLlistaPrimers2CompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLlistaPrimers2Completed);
+            }
+            base.InvokeAsync(this.onBeginLlistaPrimers2Delegate, null, this.onEndLlistaPrimers2Delegate, this.onLlistaPrimers2CompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult ServiceReference.IService.BeginLlistaSegons2(System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLlistaSegons2(callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> ServiceReference.IService.EndLlistaSegons2(System.IAsyncResult result) {
+            return base.Channel.EndLlistaSegons2(result);
+        }
+
+        private System.IAsyncResult OnBeginLlistaSegons2(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return ((IService)(this)).BeginLlistaSegons2(callback, asyncState);
+        }
+
+        /// <summary>
+        /// The result is returned inside a one-element array because
+        /// LlistaSegons2CompletedEventArgs reads index 0 of e.Results.
+        /// </summary>
+        private object[] OnEndLlistaSegons2(System.IAsyncResult result) {
+            System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> retVal = ((IService)(this)).EndLlistaSegons2(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        /// <summary>
+        /// Handlers attached after the call completes never see this result.
+        /// </summary>
+        private void OnLlistaSegons2Completed(object state) {
+            if ((this.LlistaSegons2Completed != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.LlistaSegons2Completed(this, new LlistaSegons2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void LlistaSegons2Async() {
+            this.LlistaSegons2Async(null);
+        }
+        
+        /// <summary>
+        /// Several calls can be started before earlier ones finish. Each completion raises
+        /// LlistaSegons2Completed separately, and the order is not guaranteed, so tell them apart
+        /// with userState.
+        /// </summary>
+        public void LlistaSegons2Async(object userState) {
+            if ((this.onBeginLlistaSegons2Delegate == null)) {
+                this.onBeginLlistaSegons2Delegate = new BeginOperationDelegate(this.OnBeginLlistaSegons2);
+            }
+            if ((this.onEndLlistaSegons2Delegate == null)) {
+                this.onEndLlistaSegons2Delegate = new EndOperationDelegate(this.OnEndLlistaSegons2);
+            }
+            if ((this.onLlistaSegons2CompletedDelegate == null)) {
+                this.onLlistaSegons2CompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLlistaSegons2Completed);
+            }
+            base.InvokeAsync(this.onBeginLlistaSegons2Delegate, null, this.onEndLlistaSegons2Delegate, this.onLlistaSegons2CompletedDelegate, userState);
+        }
+
+        /// <summary>
+        /// This opens the client through ICommunicationObject. The asynchronous open then follows
+        /// the same InvokeAsync pipeline as the service operations.
+        /// </summary>
+        private System.IAsyncResult OnBeginOpen(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return ((System.ServiceModel.ICommunicationObject)(this)).BeginOpen(callback, asyncState);
+        }
+        
+        /// <summary>
+        /// Opening yields no data, so null is returned. OnOpenCompleted never reads e.Results for
+        /// that reason. Any failure in EndOpen reaches OpenCompleted as e.Error.
+        /// </summary>
+        private object[] OnEndOpen(System.IAsyncResult result) {
+            ((System.ServiceModel.ICommunicationObject)(this)).EndOpen(result);
+            return null;
+        }
+        
+        /// <summary>
+        /// The open event uses plain AsyncCompletedEventArgs because there is no result to carry.
+        /// </summary>
+        private void OnOpenCompleted(object state) {
+            if ((this.OpenCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void OpenAsync() {
+            this.OpenAsync(null);
+        }
+        
+        /// <summary>
+        /// Opening explicitly is optional, because the first operation opens the client itself.
+        /// Calling OpenAsync on a client that is already open, or closed, reports an error through
+        /// OpenCompleted.
+        /// </summary>
+        public void OpenAsync(object userState) {
+            if ((this.onBeginOpenDelegate == null)) {
+                this.onBeginOpenDelegate = new BeginOperationDelegate(this.OnBeginOpen);
+            }
+            if ((this.onEndOpenDelegate == null)) {
+                this.onEndOpenDelegate = new EndOperationDelegate(this.OnEndOpen);
+            }
+            if ((this.onOpenCompletedDelegate == null)) {
+                this.onOpenCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOpenCompleted);
+            }
+            base.InvokeAsync(this.onBeginOpenDelegate, null, this.onEndOpenDelegate, this.onOpenCompletedDelegate, userState);
+        }
+        
+        /// <summary>
+        /// Closing goes through ICommunicationObject, so calls still in progress are allowed to
+        /// finish before the channel closes.
+        /// </summary>
+        private System.IAsyncResult OnBeginClose(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return ((System.ServiceModel.ICommunicationObject)(this)).BeginClose(callback, asyncState);
+        }
+        
+        /// <summary>
+        /// Close has no results, so null is returned here to match OnCloseCompleted, which builds
+        /// its args without results.
+        /// </summary>
+        private object[] OnEndClose(System.IAsyncResult result) {
+            ((System.ServiceModel.ICommunicationObject)(this)).EndClose(result);
+            return null;
+        }
+        
+        /// <summary>
+        /// A failure while closing arrives in e.Error. After CloseCompleted fires, this client
+        /// cannot start new operations, and a new ServiceClient is needed.
+        /// </summary>
+        private void OnCloseCompleted(object state) {
+            if ((this.CloseCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void CloseAsync() {
+            this.CloseAsync(null);
+        }
+        
+        /// <summary>
+        /// The close is queued like any other operation, and its completion is posted to the
+        /// caller's synchronization context. Do not start further calls on this instance after
+        /// calling it.
+        /// </summary>
+        public void CloseAsync(object userState) {
+            if ((this.onBeginCloseDelegate == null)) {
+                this.onBeginCloseDelegate = new BeginOperationDelegate(this.OnBeginClose);
+            }
+            if ((this.onEndCloseDelegate == null)) {
+                this.onEndCloseDelegate = new EndOperationDelegate(this.OnEndClose);
+            }
+            if ((this.onCloseCompletedDelegate == null)) {
+                this.onCloseCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCloseCompleted);
+            }
+            base.InvokeAsync(this.onBeginCloseDelegate, null, this.onEndCloseDelegate, this.onCloseCompletedDelegate, userState);
+        }
+
+        /// <summary>
+        /// ClientBase calls this when it first needs a channel, so every base.Channel call in this
+        /// class goes through a ServiceClientChannel rather than a default channel. Replacing it
+        /// changes how each operation is sent.
+        /// </summary>
+        protected override IService CreateChannel() {
+            return new ServiceClientChannel(this);
+        }
+
+        private partial class ServiceClientChannel : ChannelBase<IService>, IService {
+            
+            /// <summary>
+            /// The channel shares the client's endpoint and state. It is created once per client
+            /// through CreateChannel and is not meant to be built elsewhere.
+            /// </summary>
+            public ServiceClientChannel(System.ServiceModel.ClientBase<IService> client) : 
+                    base(client) {
+            }
+            
+            /// <summary>
+            /// The string passed to BeginInvoke must match the operation name in the IService
+            /// contract exactly, including the number suffix. A mismatch is not caught at compile
+            /// time and only shows up when the call is made.
+            /// </summary>
+            public System.IAsyncResult BeginLlistaPostres9(System.AsyncCallback callback, object asyncState) {
+                // The operation takes no parameters, so the argument array is empty. If the
+                // contract gains a parameter, this array must carry it in declaration order.
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPostres9", _args, callback, asyncState);
+                return _result;
+            }
+
+            /// <summary>
+            /// EndInvoke must receive the same operation name as the matching Begin call and the
+            /// IAsyncResult that call returned. The cast to ObservableCollection assumes the
+            /// contract declares that return type. If the types differ, the cast throws
+            /// InvalidCastException, and that exception reaches the caller.
+            /// </summary>
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPostres9(System.IAsyncResult result) {
+                // The empty array is for out and ref values. None exist here, so nothing is copied
+                // back into it.
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPostres9", _args, result)));
+                return _result;
+            }
+            
+            /// <summary>
+            /// This follows the same pattern as every other operation in the class: a fixed
+            /// operation name, no arguments, and a cast to the collection type in the matching End
+            /// method.
+            /// </summary>
+            public System.IAsyncResult BeginLlistaBegudes9(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaBegudes9", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaBegudes9(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaBegudes9", _args, result)));
+                return _result;
+            }
+            
+            /// <summary>
+            /// The number suffix is part of the operation name sent to the server. Each suffix is a
+            /// separate operation in the contract, not a parameter.
+            /// </summary>
+            public System.IAsyncResult BeginLlistaPrimers10(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPrimers10", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPrimers10(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPrimers10", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaSegons10(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaSegons10", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaSegons10(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaSegons10", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPostres10(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPostres10", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPostres10(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPostres10", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaBegudes10(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaBegudes10", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaBegudes10(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaBegudes10", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPostres2(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPostres2", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPostres2(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPostres2", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaBegudes2(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaBegudes2", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaBegudes2(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaBegudes2", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPrimers3(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPrimers3", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPrimers3(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPrimers3", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaSegons3(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaSegons3", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaSegons3(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaSegons3", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPostres3(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPostres3", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPostres3(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPostres3", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaBegudes3(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaBegudes3", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaBegudes3(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaBegudes3", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPrimers4(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPrimers4", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPrimers4(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPrimers4", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaSegons4(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaSegons4", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaSegons4(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaSegons4", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPostres4(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPostres4", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPostres4(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPostres4", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaBegudes4(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaBegudes4", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaBegudes4(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaBegudes4", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPrimers5(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPrimers5", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPrimers5(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPrimers5", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaSegons5(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaSegons5", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaSegons5(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaSegons5", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPostres5(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPostres5", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPostres5(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPostres5", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaBegudes5(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaBegudes5", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaBegudes5(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaBegudes5", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPrimers6(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPrimers6", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPrimers6(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPrimers6", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaSegons6(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaSegons6", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaSegons6(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaSegons6", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPostres6(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPostres6", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPostres6(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPostres6", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaBegudes6(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaBegudes6", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaBegudes6(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaBegudes6", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPrimers7(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPrimers7", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPrimers7(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPrimers7", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaSegons7(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaSegons7", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaSegons7(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaSegons7", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPostres7(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPostres7", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPostres7(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPostres7", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaBegudes7(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaBegudes7", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaBegudes7(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaBegudes7", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPrimers8(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPrimers8", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPrimers8(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPrimers8", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaSegons8(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaSegons8", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaSegons8(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaSegons8", _args, result)));
+                return _result;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

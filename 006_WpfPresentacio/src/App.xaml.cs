@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace WpfPresentacio
+{
+    /// <summary>
+    /// Startup and shutdown settings come from the XAML half of this class.
+    /// </summary>
+    public class App : Application
+    {
+    }
+}

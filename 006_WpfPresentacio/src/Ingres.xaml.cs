@@ -1,0 +1,42 @@
+using System.Windows;
+
+namespace WpfPresentacio
+{
+    /// <summary>
+    /// Interaction logic for Ingres.xaml
+    /// </summary>
+    public partial class Ingres : Window
+    {
+        public Ingres()
+        {
+            InitializeComponent();
+        }
+
+        private void Window_Loaded(object sender, RoutedEventArgs e)
+        {
+
+        }
+
+        private void Acceptar_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                ServiceReference.ServiceClient servicio = new ServiceReference.ServiceClient();
+                // A false result and a failed service call both keep this window open for another
+                // attempt.
+                bool acceso = servicio.ValidarAcces(textBox1.Text, passBox1.Password);
+                if (acceso)
+                {
+                    Principal p = new Principal();
+                    p.Show();
+                    // Show the main window before closing this one, because closing the last open
+                    // window first can end the application under WPF's default shutdown mode.
+                    this.Close();
+                }
+                else System.Windows.MessageBox.Show("Validació incorrecta", "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+            }
+            catch (System.Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Hand); }
+            
+        }
+    }
+}
