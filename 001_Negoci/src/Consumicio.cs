@@ -157,6 +157,47 @@ namespace Negoci
         }
 
         /**
+         * Retorna la llista de consumicions d'una secció, el nom en català de la qual es passa
+         * per paràmetre, ordenades per ordre alfabètic del nom de la consumició.
+         **/
+        public List<NGDades.Consumicions> LlistaPlatsSeccio(string seccio)
+        {
+            try
+            {
+                List<NGDades.Consumicions> llistaPlats = db.Consumicions.Where(p => p.nomSeccio.Equals(seccio))
+                                                                             .OrderBy(p => p.nomConsumicioCatala).ToList();
+
+                return llistaPlats;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                return null;
+            }
+        }
+
+        /**
+         * Retorna les consumicions d'un plat (Primers, Segons, Postres o Begudes) d'un menú.
+         * "Dia" és el menú d'avui, que es desa amb el nom del dia de la setmana en anglès.
+         **/
+        public List<NGDades.Consumicio_Seccio_Menu> LlistaPlatsMenu(string menu, string seccio)
+        {
+            try
+            {
+                if (menu.Equals("Dia")) menu = DateTime.Today.DayOfWeek.ToString();
+
+                return db.Consumicio_Seccio_Menu.Where(csm => csm.nomMenu == menu && csm.nomSeccio.Equals(seccio)).ToList();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                return null;
+            }
+        }
+
+        /**
         * Retorna la llista de consumicions ordenada pel seu nom en català.
         **/
         public List<NGDades.Consumicions> LlistaConsumicions()
