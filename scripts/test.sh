@@ -1,10 +1,11 @@
 #!/usr/bin/env bash
-# Instal·la i engega el que cal, construeix la solució i passa les proves.
+# Instal·la i engega el que cal (MariaDB i els dos serveis, scripts/start.sh), construeix la
+# solució i passa les proves.
 # Acaba amb una línia "N passed, N failed".
 set -uo pipefail
 cd "$(dirname "$0")/.."
 unset DISPLAY
-scripts/setup.sh || exit 1
+scripts/start.sh || exit 1
 dotnet build Restaurant.sln || exit 1
 dotnet test Restaurant.sln --no-build 2>&1 | tee /tmp/restaurant-test.log
 passats=$(grep -oE 'Passed: +[0-9]+' /tmp/restaurant-test.log | awk '{s+=$2} END {print s+0}')
