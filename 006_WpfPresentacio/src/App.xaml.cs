@@ -5,7 +5,7 @@ namespace WpfPresentacio
     /// <summary>
     /// Startup and shutdown settings come from the XAML half of this class.
     /// </summary>
-    public class App : Application
+    public partial class App : Application
     {
     }
 }

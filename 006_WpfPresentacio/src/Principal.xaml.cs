@@ -390,7 +390,7 @@ namespace WpfPresentacio
                     if (minComensals < 1 | minComensals > 4) throw new Exception("El nombre de comensals de la reserva ha de ser un valor comprès entre 1 i 4");
 
                     var preu = float.Parse(tbPreuC.Text);
-                    if (preu <= 0 | preu > 999) throw new Exception("El preu ha d'estar comprès entre 0 i 99999");
+                    if (preu <= 0 | preu > 99999) throw new Exception("El preu ha d'estar comprès entre 0 i 99999");
 
                     // A dish is changed by calling ActualitzarConsumicio on its Catalan name and
                     // then AfegirConsumicio again with the same name. This keeps the Catalan name
@@ -665,7 +665,7 @@ namespace WpfPresentacio
                 if (minComensals < 1 | minComensals > 4) throw new Exception("El nombre de comensals ha de ser un valor comprès entre 1 i 4");
 
                 float preu = float.Parse(tbPreuMenu.Text);
-                if (preu <= 0 | preu > 999) throw new Exception("El preu ha d'estar comprès entre 0 i 99999");
+                if (preu <= 0 | preu > 99999) throw new Exception("El preu ha d'estar comprès entre 0 i 99999");
 
                 List<string> primerF = new List<string>();
                 List<string> segonF = new List<string>();
