@@ -12,7 +12,7 @@ dotnet build 003_WcfService/WcfService.csproj
 dotnet build 004_ServeiWcf/ServeiWcf.csproj
 dotnet build stubs/SqlServer/SqlServer.csproj
 for lloc in 003_WcfService 004_ServeiWcf; do
-    cp stubs/SqlServer/bin/Debug/net48/*.dll "$lloc/bin/"
+    cp -u stubs/SqlServer/bin/Debug/net48/*.dll "$lloc/bin/"
 done
 
 mkdir -p "$RUN_DIR/nginx"

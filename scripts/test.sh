@@ -5,8 +5,8 @@
 set -uo pipefail
 cd "$(dirname "$0")/.."
 unset DISPLAY
-scripts/start.sh || exit 1
 dotnet build Restaurant.sln || exit 1
+scripts/start.sh || exit 1
 dotnet test Restaurant.sln --no-build 2>&1 | tee /tmp/restaurant-test.log
 passats=$(grep -oE 'Passed: +[0-9]+' /tmp/restaurant-test.log | awk '{s+=$2} END {print s+0}')
 fallats=$(grep -oE 'Failed: +[0-9]+' /tmp/restaurant-test.log | awk '{s+=$2} END {print s+0}')

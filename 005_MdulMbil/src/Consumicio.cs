@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
+using Mòdul_Mòbil.ServiceReference;
 
 
 namespace Mòdul_Mòbil
@@ -19,11 +20,6 @@ namespace Mòdul_Mòbil
         /// </summary>
 
         ServiceReference.ServiceClient serviceeClient = new ServiceReference.ServiceClient();
-
-        /// <summary>
-        /// Creaciò de la Llista dels Menús
-        /// </summary>
-        public IEnumerable<Consumicio_Menu> ListaMenuUsuario4;
 
         /// <summary>
         /// Creacions de les Llistes de les Begudes

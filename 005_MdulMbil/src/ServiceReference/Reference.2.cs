@@ -8,7 +8,7 @@ namespace Mòdul_Mòbil.ServiceReference {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/modul_moodle.Classes", ConfigurationName="ServiceReference.IService")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference.IService")]
     public interface IService {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaBegudes4", ReplyAction="http://tempuri.org/IService/LlistaBegudes4Response")]
@@ -70,6 +70,261 @@ namespace Mòdul_Mòbil.ServiceReference {
         System.IAsyncResult BeginLlistaPostres7(System.AsyncCallback callback, object asyncState);
         
         System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaPostres7(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPostres8", ReplyAction="http://tempuri.org/IService/LlistaPostres8Response")]
+        System.IAsyncResult BeginLlistaPostres8(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPostres8(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaBegudes8", ReplyAction="http://tempuri.org/IService/LlistaBegudes8Response")]
+        System.IAsyncResult BeginLlistaBegudes8(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaBegudes8(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPrimers9", ReplyAction="http://tempuri.org/IService/LlistaPrimers9Response")]
+        System.IAsyncResult BeginLlistaPrimers9(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPrimers9(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaSegons9", ReplyAction="http://tempuri.org/IService/LlistaSegons9Response")]
+        System.IAsyncResult BeginLlistaSegons9(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaSegons9(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/GetData", ReplyAction="http://tempuri.org/IService/GetDataResponse")]
+        System.IAsyncResult BeginGetData(int value, System.AsyncCallback callback, object asyncState);
+        
+        string EndGetData(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/ValidarAcces", ReplyAction="http://tempuri.org/IService/ValidarAccesResponse")]
+        System.IAsyncResult BeginValidarAcces(string user, string password, System.AsyncCallback callback, object asyncState);
+        
+        bool EndValidarAcces(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaBegudes", ReplyAction="http://tempuri.org/IService/LlistaBegudesResponse")]
+        System.IAsyncResult BeginLlistaBegudes(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaBegudes(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaInfusions", ReplyAction="http://tempuri.org/IService/LlistaInfusionsResponse")]
+        System.IAsyncResult BeginLlistaInfusions(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaInfusions(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPostres", ReplyAction="http://tempuri.org/IService/LlistaPostresResponse")]
+        System.IAsyncResult BeginLlistaPostres(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaPostres(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPasta", ReplyAction="http://tempuri.org/IService/LlistaPastaResponse")]
+        System.IAsyncResult BeginLlistaPasta(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaPasta(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaCarns", ReplyAction="http://tempuri.org/IService/LlistaCarnsResponse")]
+        System.IAsyncResult BeginLlistaCarns(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaCarns(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPeixos", ReplyAction="http://tempuri.org/IService/LlistaPeixosResponse")]
+        System.IAsyncResult BeginLlistaPeixos(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaPeixos(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaAmanides", ReplyAction="http://tempuri.org/IService/LlistaAmanidesResponse")]
+        System.IAsyncResult BeginLlistaAmanides(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaAmanides(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaEntrants", ReplyAction="http://tempuri.org/IService/LlistaEntrantsResponse")]
+        System.IAsyncResult BeginLlistaEntrants(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaEntrants(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/GuardarComanda", ReplyAction="http://tempuri.org/IService/GuardarComandaResponse")]
+        System.IAsyncResult BeginGuardarComanda(int taula, int comensals, int cambrer, System.AsyncCallback callback, object asyncState);
+        
+        void EndGuardarComanda(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/GuardarConsumicioComanda", ReplyAction="http://tempuri.org/IService/GuardarConsumicioComandaResponse")]
+        System.IAsyncResult BeginGuardarConsumicioComanda(int taula, string consumicio, System.AsyncCallback callback, object asyncState);
+        
+        void EndGuardarConsumicioComanda(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/EsborrarConsumicioComanda", ReplyAction="http://tempuri.org/IService/EsborrarConsumicioComandaResponse")]
+        System.IAsyncResult BeginEsborrarConsumicioComanda(int taula, string consumicio, System.AsyncCallback callback, object asyncState);
+        
+        void EndEsborrarConsumicioComanda(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/ServirConsumicioComanda", ReplyAction="http://tempuri.org/IService/ServirConsumicioComandaResponse")]
+        System.IAsyncResult BeginServirConsumicioComanda(int taula, string consumicio, System.AsyncCallback callback, object asyncState);
+        
+        void EndServirConsumicioComanda(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/ConsultarTaula", ReplyAction="http://tempuri.org/IService/ConsultarTaulaResponse")]
+        System.IAsyncResult BeginConsultarTaula(int taula, System.AsyncCallback callback, object asyncState);
+        
+        bool EndConsultarTaula(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/TancarComanda", ReplyAction="http://tempuri.org/IService/TancarComandaResponse")]
+        System.IAsyncResult BeginTancarComanda(int taula, System.AsyncCallback callback, object asyncState);
+        
+        void EndTancarComanda(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaComandesTaula", ReplyAction="http://tempuri.org/IService/LlistaComandesTaulaResponse")]
+        System.IAsyncResult BeginLlistaComandesTaula(int taula, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Comanda> EndLlistaComandesTaula(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/GetComanda", ReplyAction="http://tempuri.org/IService/GetComandaResponse")]
+        System.IAsyncResult BeginGetComanda(int taula, System.AsyncCallback callback, object asyncState);
+        
+        Mòdul_Mòbil.ServiceReference.Comandes EndGetComanda(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPrimersDia", ReplyAction="http://tempuri.org/IService/LlistaPrimersDiaResponse")]
+        System.IAsyncResult BeginLlistaPrimersDia(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPrimersDia(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaSegonsDia", ReplyAction="http://tempuri.org/IService/LlistaSegonsDiaResponse")]
+        System.IAsyncResult BeginLlistaSegonsDia(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaSegonsDia(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPostresDia", ReplyAction="http://tempuri.org/IService/LlistaPostresDiaResponse")]
+        System.IAsyncResult BeginLlistaPostresDia(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPostresDia(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaBegudesDia", ReplyAction="http://tempuri.org/IService/LlistaBegudesDiaResponse")]
+        System.IAsyncResult BeginLlistaBegudesDia(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaBegudesDia(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPrimers1", ReplyAction="http://tempuri.org/IService/LlistaPrimers1Response")]
+        System.IAsyncResult BeginLlistaPrimers1(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPrimers1(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaSegons1", ReplyAction="http://tempuri.org/IService/LlistaSegons1Response")]
+        System.IAsyncResult BeginLlistaSegons1(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaSegons1(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPostres1", ReplyAction="http://tempuri.org/IService/LlistaPostres1Response")]
+        System.IAsyncResult BeginLlistaPostres1(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPostres1(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaBegudes1", ReplyAction="http://tempuri.org/IService/LlistaBegudes1Response")]
+        System.IAsyncResult BeginLlistaBegudes1(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaBegudes1(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPrimers2", ReplyAction="http://tempuri.org/IService/LlistaPrimers2Response")]
+        System.IAsyncResult BeginLlistaPrimers2(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPrimers2(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaSegons2", ReplyAction="http://tempuri.org/IService/LlistaSegons2Response")]
+        System.IAsyncResult BeginLlistaSegons2(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaSegons2(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPostres2", ReplyAction="http://tempuri.org/IService/LlistaPostres2Response")]
+        System.IAsyncResult BeginLlistaPostres2(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPostres2(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaBegudes2", ReplyAction="http://tempuri.org/IService/LlistaBegudes2Response")]
+        System.IAsyncResult BeginLlistaBegudes2(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaBegudes2(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPrimers3", ReplyAction="http://tempuri.org/IService/LlistaPrimers3Response")]
+        System.IAsyncResult BeginLlistaPrimers3(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPrimers3(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaSegons3", ReplyAction="http://tempuri.org/IService/LlistaSegons3Response")]
+        System.IAsyncResult BeginLlistaSegons3(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaSegons3(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPostres3", ReplyAction="http://tempuri.org/IService/LlistaPostres3Response")]
+        System.IAsyncResult BeginLlistaPostres3(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPostres3(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaBegudes3", ReplyAction="http://tempuri.org/IService/LlistaBegudes3Response")]
+        System.IAsyncResult BeginLlistaBegudes3(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaBegudes3(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPrimers4", ReplyAction="http://tempuri.org/IService/LlistaPrimers4Response")]
+        System.IAsyncResult BeginLlistaPrimers4(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPrimers4(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaSegons4", ReplyAction="http://tempuri.org/IService/LlistaSegons4Response")]
+        System.IAsyncResult BeginLlistaSegons4(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaSegons4(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPostres4", ReplyAction="http://tempuri.org/IService/LlistaPostres4Response")]
+        System.IAsyncResult BeginLlistaPostres4(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPostres4(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaBegudes7", ReplyAction="http://tempuri.org/IService/LlistaBegudes7Response")]
+        System.IAsyncResult BeginLlistaBegudes7(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaBegudes7(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPrimers8", ReplyAction="http://tempuri.org/IService/LlistaPrimers8Response")]
+        System.IAsyncResult BeginLlistaPrimers8(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPrimers8(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaSegons8", ReplyAction="http://tempuri.org/IService/LlistaSegons8Response")]
+        System.IAsyncResult BeginLlistaSegons8(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaSegons8(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPostres9", ReplyAction="http://tempuri.org/IService/LlistaPostres9Response")]
+        System.IAsyncResult BeginLlistaPostres9(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPostres9(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaBegudes9", ReplyAction="http://tempuri.org/IService/LlistaBegudes9Response")]
+        System.IAsyncResult BeginLlistaBegudes9(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaBegudes9(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPrimers10", ReplyAction="http://tempuri.org/IService/LlistaPrimers10Response")]
+        System.IAsyncResult BeginLlistaPrimers10(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPrimers10(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaSegons10", ReplyAction="http://tempuri.org/IService/LlistaSegons10Response")]
+        System.IAsyncResult BeginLlistaSegons10(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaSegons10(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaPostres10", ReplyAction="http://tempuri.org/IService/LlistaPostres10Response")]
+        System.IAsyncResult BeginLlistaPostres10(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPostres10(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IService/LlistaBegudes10", ReplyAction="http://tempuri.org/IService/LlistaBegudes10Response")]
+        System.IAsyncResult BeginLlistaBegudes10(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaBegudes10(System.IAsyncResult result);
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface IServiceChannel : Mòdul_Mòbil.ServiceReference.IService, System.ServiceModel.IClientChannel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -97,9 +352,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaBegudes4Completed(object state) {
-            if ((this.LlistaBegudes4Completed != null)) {
+            if ((this.v != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaBegudes4Completed(this, new LlistaBegudes4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.v(this, new LlistaBegudes4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -141,9 +396,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaPrimers5Completed(object state) {
-            if ((this.LlistaPrimers5Completed != null)) {
+            if ((this.w != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPrimers5Completed(this, new LlistaPrimers5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.w(this, new LlistaPrimers5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -185,9 +440,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaSegons5Completed(object state) {
-            if ((this.LlistaSegons5Completed != null)) {
+            if ((this.x != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaSegons5Completed(this, new LlistaSegons5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.x(this, new LlistaSegons5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -229,9 +484,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaPostres5Completed(object state) {
-            if ((this.LlistaPostres5Completed != null)) {
+            if ((this.y != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPostres5Completed(this, new LlistaPostres5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.y(this, new LlistaPostres5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -273,9 +528,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaBegudes5Completed(object state) {
-            if ((this.LlistaBegudes5Completed != null)) {
+            if ((this.z != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaBegudes5Completed(this, new LlistaBegudes5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.z(this, new LlistaBegudes5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -317,9 +572,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaPrimers6Completed(object state) {
-            if ((this.LlistaPrimers6Completed != null)) {
+            if ((this.aa != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPrimers6Completed(this, new LlistaPrimers6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.aa(this, new LlistaPrimers6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -361,9 +616,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaSegons6Completed(object state) {
-            if ((this.LlistaSegons6Completed != null)) {
+            if ((this.ab != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaSegons6Completed(this, new LlistaSegons6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ab(this, new LlistaSegons6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -405,9 +660,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaPostres6Completed(object state) {
-            if ((this.LlistaPostres6Completed != null)) {
+            if ((this.ac != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPostres6Completed(this, new LlistaPostres6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ac(this, new LlistaPostres6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -449,9 +704,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaBegudes6Completed(object state) {
-            if ((this.LlistaBegudes6Completed != null)) {
+            if ((this.ad != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaBegudes6Completed(this, new LlistaBegudes6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ad(this, new LlistaBegudes6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -493,9 +748,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaPrimers7Completed(object state) {
-            if ((this.LlistaPrimers7Completed != null)) {
+            if ((this.ae != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPrimers7Completed(this, new LlistaPrimers7CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ae(this, new LlistaPrimers7CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -537,9 +792,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaSegons7Completed(object state) {
-            if ((this.LlistaSegons7Completed != null)) {
+            if ((this.af != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaSegons7Completed(this, new LlistaSegons7CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.af(this, new LlistaSegons7CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

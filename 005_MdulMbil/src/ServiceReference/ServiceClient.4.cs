@@ -3,6 +3,36 @@ namespace Mòdul_Mòbil.ServiceReference {
 
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> be;
+        
+        private System.EventHandler<LlistaComandesTaulaCompletedEventArgs> bf;
+        
+        private System.EventHandler<GetComandaCompletedEventArgs> bg;
+        
+        private System.EventHandler<LlistaPrimersDiaCompletedEventArgs> bh;
+        
+        private System.EventHandler<LlistaSegonsDiaCompletedEventArgs> bi;
+        
+        private System.EventHandler<LlistaPostresDiaCompletedEventArgs> bj;
+        
+        private System.EventHandler<LlistaBegudesDiaCompletedEventArgs> bk;
+        
+        private System.EventHandler<LlistaPrimers1CompletedEventArgs> bl;
+        
+        private System.EventHandler<LlistaSegons1CompletedEventArgs> bm;
+        
+        private System.EventHandler<LlistaPostres1CompletedEventArgs> bn;
+        
+        private System.EventHandler<LlistaBegudes1CompletedEventArgs> bo;
+        
+        private System.EventHandler<LlistaPrimers2CompletedEventArgs> bp;
+        
+        private System.EventHandler<LlistaSegons2CompletedEventArgs> bq;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> br;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bs;
+        
         /// <summary>
         /// Adding and removing go straight to the field through delegate combine and remove.
         /// Removing a handler that was never added changes nothing. Adding the same handler twice
@@ -189,11 +219,11 @@ namespace Mòdul_Mòbil.ServiceReference {
             // When this field is null the finished call raises nothing, and its result and any
             // error are dropped. The handler has to be attached before LlistaPostres9Async is
             // called.
-            if ((this.g != null)) {
+            if ((this.LlistaPostres9Completed != null)) {
                 // InvokeAsync always passes an InvokeAsyncCompletedEventArgs as the state. Its
                 // Results is the one-element array built by OnEndLlistaPostres9.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.g(this, new LlistaPostres9CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.LlistaPostres9Completed(this, new LlistaPostres9CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -247,9 +277,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// Same rule as OnLlistaPostres9Completed: nothing is raised while this field is null.
         /// </summary>
         private void OnLlistaBegudes9Completed(object state) {
-            if ((this.h != null)) {
+            if ((this.LlistaBegudes9Completed != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.h(this, new LlistaBegudes9CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.LlistaBegudes9Completed(this, new LlistaBegudes9CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -298,9 +328,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// Same rule as OnLlistaPostres9Completed: nothing is raised while this field is null.
         /// </summary>
         private void OnLlistaPrimers10Completed(object state) {
-            if ((this.i != null)) {
+            if ((this.LlistaPrimers10Completed != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.i(this, new LlistaPrimers10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.LlistaPrimers10Completed(this, new LlistaPrimers10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

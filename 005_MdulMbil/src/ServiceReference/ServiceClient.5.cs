@@ -73,11 +73,11 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// through InvokeAsync.
         /// </summary>
         private void OnLlistaPostres10Completed(object state) {
-            if ((this.LlistaPostres10Completed != null)) {
+            if ((this.k != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
                 // Copies Results, Error, Cancelled and UserState into the typed args. When the
                 // call failed, Error is set and Results is null.
-                this.LlistaPostres10Completed(this, new LlistaPostres10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.k(this, new LlistaPostres10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -143,9 +143,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaBegudes10Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaBegudes10Completed(object state) {
-            if ((this.LlistaBegudes10Completed != null)) {
+            if ((this.l != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaBegudes10Completed(this, new LlistaBegudes10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.l(this, new LlistaBegudes10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaPostres2Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaPostres2Completed(object state) {
-            if ((this.LlistaPostres2Completed != null)) {
+            if ((this.m != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPostres2Completed(this, new LlistaPostres2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.m(this, new LlistaPostres2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -267,9 +267,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaBegudes2Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaBegudes2Completed(object state) {
-            if ((this.LlistaBegudes2Completed != null)) {
+            if ((this.n != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaBegudes2Completed(this, new LlistaBegudes2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.n(this, new LlistaBegudes2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -329,9 +329,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaPrimers3Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaPrimers3Completed(object state) {
-            if ((this.LlistaPrimers3Completed != null)) {
+            if ((this.o != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPrimers3Completed(this, new LlistaPrimers3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.o(this, new LlistaPrimers3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaSegons3Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaSegons3Completed(object state) {
-            if ((this.LlistaSegons3Completed != null)) {
+            if ((this.p != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaSegons3Completed(this, new LlistaSegons3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.p(this, new LlistaSegons3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaPostres3Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaPostres3Completed(object state) {
-            if ((this.LlistaPostres3Completed != null)) {
+            if ((this.q != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPostres3Completed(this, new LlistaPostres3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.q(this, new LlistaPostres3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaBegudes3Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaBegudes3Completed(object state) {
-            if ((this.LlistaBegudes3Completed != null)) {
+            if ((this.r != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaBegudes3Completed(this, new LlistaBegudes3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.r(this, new LlistaBegudes3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -577,9 +577,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaPrimers4Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaPrimers4Completed(object state) {
-            if ((this.LlistaPrimers4Completed != null)) {
+            if ((this.s != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPrimers4Completed(this, new LlistaPrimers4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.s(this, new LlistaPrimers4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -639,9 +639,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaSegons4Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaSegons4Completed(object state) {
-            if ((this.LlistaSegons4Completed != null)) {
+            if ((this.t != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaSegons4Completed(this, new LlistaSegons4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.t(this, new LlistaSegons4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -701,9 +701,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaPostres4Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaPostres4Completed(object state) {
-            if ((this.LlistaPostres4Completed != null)) {
+            if ((this.u != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPostres4Completed(this, new LlistaPostres4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.u(this, new LlistaPostres4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -8,7 +8,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// collection back from index 0, so the position must not change.
         /// </summary>
         private object[] OnEndLlistaPostres7(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaPostres7(result);
+            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaPostres7(result);
             object[] objArray = new object[1];
             objArray[0] = retVal;
             return objArray;
@@ -70,7 +70,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaBegudes7(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaBegudes7(System.IAsyncResult result) {
             return base.Channel.EndLlistaBegudes7(result);
         }
         
@@ -87,7 +87,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// LlistaBegudes7CompletedEventArgs expects it.
         /// </summary>
         private object[] OnEndLlistaBegudes7(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaBegudes7(result);
+            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaBegudes7(result);
             object[] objArray = new object[1];
             objArray[0] = retVal;
             return objArray;
@@ -132,7 +132,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaPrimers8(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaPrimers8(System.IAsyncResult result) {
             return base.Channel.EndLlistaPrimers8(result);
         }
         
@@ -148,7 +148,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// LlistaPrimers8CompletedEventArgs.
         /// </summary>
         private object[] OnEndLlistaPrimers8(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaPrimers8(result);
+            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaPrimers8(result);
             object[] objArray = new object[1];
             objArray[0] = retVal;
             return objArray;
@@ -192,7 +192,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaSegons8(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaSegons8(System.IAsyncResult result) {
             return base.Channel.EndLlistaSegons8(result);
         }
         
@@ -207,7 +207,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// Packs the mains collection into slot 0 of the result array.
         /// </summary>
         private object[] OnEndLlistaSegons8(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaSegons8(result);
+            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaSegons8(result);
             object[] objArray = new object[1];
             objArray[0] = retVal;
             return objArray;
@@ -249,7 +249,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaPostres8(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaPostres8(System.IAsyncResult result) {
             return base.Channel.EndLlistaPostres8(result);
         }
         
@@ -264,7 +264,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// The reply collection goes into slot 0, where LlistaPostres8CompletedEventArgs reads it.
         /// </summary>
         private object[] OnEndLlistaPostres8(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaPostres8(result);
+            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaPostres8(result);
             object[] objArray = new object[1];
             objArray[0] = retVal;
             return objArray;
@@ -306,7 +306,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaBegudes8(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaBegudes8(System.IAsyncResult result) {
             return base.Channel.EndLlistaBegudes8(result);
         }
         
@@ -321,7 +321,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// One-element result array; index 0 carries the drinks collection.
         /// </summary>
         private object[] OnEndLlistaBegudes8(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaBegudes8(result);
+            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaBegudes8(result);
             object[] objArray = new object[1];
             objArray[0] = retVal;
             return objArray;
@@ -364,7 +364,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaPrimers9(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaPrimers9(System.IAsyncResult result) {
             return base.Channel.EndLlistaPrimers9(result);
         }
         
@@ -379,7 +379,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// Starters collection in slot 0 of the result array.
         /// </summary>
         private object[] OnEndLlistaPrimers9(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaPrimers9(result);
+            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaPrimers9(result);
             object[] objArray = new object[1];
             objArray[0] = retVal;
             return objArray;
@@ -422,7 +422,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaSegons9(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> Mòdul_Mòbil.ServiceReference.IService.EndLlistaSegons9(System.IAsyncResult result) {
             return base.Channel.EndLlistaSegons9(result);
         }
         
@@ -437,7 +437,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// Wraps the mains collection as the only element of the result array.
         /// </summary>
         private object[] OnEndLlistaSegons9(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaSegons9(result);
+            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaSegons9(result);
             object[] objArray = new object[1];
             objArray[0] = retVal;
             return objArray;
@@ -614,7 +614,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicions> Mòdul_Mòbil.ServiceReference.IService.EndLlistaBegudes(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> Mòdul_Mòbil.ServiceReference.IService.EndLlistaBegudes(System.IAsyncResult result) {
             return base.Channel.EndLlistaBegudes(result);
         }
         
@@ -626,7 +626,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// Boxes the Consumicions collection into slot 0 of the result array.
         /// </summary>
         private object[] OnEndLlistaBegudes(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicions> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaBegudes(result);
+            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaBegudes(result);
             object[] objArray = new object[1];
             objArray[0] = retVal;
             return objArray;
@@ -671,7 +671,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicions> Mòdul_Mòbil.ServiceReference.IService.EndLlistaInfusions(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> Mòdul_Mòbil.ServiceReference.IService.EndLlistaInfusions(System.IAsyncResult result) {
             return base.Channel.EndLlistaInfusions(result);
         }
         
@@ -683,7 +683,7 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// Infusions collection is stored at index 0 for LlistaInfusionsCompletedEventArgs.
         /// </summary>
         private object[] OnEndLlistaInfusions(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.Consumicions> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaInfusions(result);
+            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaInfusions(result);
             object[] objArray = new object[1];
             objArray[0] = retVal;
             return objArray;

@@ -66,13 +66,13 @@ namespace Mòdul_Mòbil.ServiceReference {
             // If no handler is attached, the outcome is dropped, including any error. A caller
             // that needs to know whether the order was closed must subscribe before calling
             // TancarComandaAsync.
-            if ((this.TancarComandaCompleted != null)) {
+            if ((this.be != null)) {
                 // The state is cast to InvokeAsyncCompletedEventArgs, which is what InvokeAsync
                 // posts to this callback. This delegate is registered nowhere else.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Error, Cancelled and UserState are copied across unchanged. A handler has to
                 // check Error before assuming the order was closed.
-                this.TancarComandaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.be(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -133,11 +133,11 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaComandesTaulaCompleted(object state) {
             // Without a subscriber, the list and any error are discarded.
-            if ((this.LlistaComandesTaulaCompleted != null)) {
+            if ((this.bf != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is null when the call failed, so handlers should read the result only
                 // after checking Error.
-                this.LlistaComandesTaulaCompleted(this, new LlistaComandesTaulaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bf(this, new LlistaComandesTaulaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -193,10 +193,10 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnGetComandaCompleted(object state) {
             // No subscriber means the fetched order and any error are dropped.
-            if ((this.GetComandaCompleted != null)) {
+            if ((this.bg != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is only meaningful when Error is null.
-                this.GetComandaCompleted(this, new GetComandaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bg(this, new GetComandaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -248,9 +248,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaPrimersDiaCompleted(object state) {
             // Without a subscriber, the list and any error are discarded.
-            if ((this.LlistaPrimersDiaCompleted != null)) {
+            if ((this.bh != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPrimersDiaCompleted(this, new LlistaPrimersDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bh(this, new LlistaPrimersDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -298,9 +298,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaSegonsDiaCompleted(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.LlistaSegonsDiaCompleted != null)) {
+            if ((this.bi != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaSegonsDiaCompleted(this, new LlistaSegonsDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bi(this, new LlistaSegonsDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -345,9 +345,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaPostresDiaCompleted(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.LlistaPostresDiaCompleted != null)) {
+            if ((this.bj != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPostresDiaCompleted(this, new LlistaPostresDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bj(this, new LlistaPostresDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -392,9 +392,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaBegudesDiaCompleted(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.LlistaBegudesDiaCompleted != null)) {
+            if ((this.bk != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaBegudesDiaCompleted(this, new LlistaBegudesDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bk(this, new LlistaBegudesDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -439,9 +439,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaPrimers1Completed(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.LlistaPrimers1Completed != null)) {
+            if ((this.bl != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPrimers1Completed(this, new LlistaPrimers1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bl(this, new LlistaPrimers1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -486,9 +486,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaSegons1Completed(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.LlistaSegons1Completed != null)) {
+            if ((this.bm != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaSegons1Completed(this, new LlistaSegons1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bm(this, new LlistaSegons1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -533,9 +533,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaPostres1Completed(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.LlistaPostres1Completed != null)) {
+            if ((this.bn != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaPostres1Completed(this, new LlistaPostres1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bn(this, new LlistaPostres1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -580,9 +580,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaBegudes1Completed(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.LlistaBegudes1Completed != null)) {
+            if ((this.bo != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaBegudes1Completed(this, new LlistaBegudes1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bo(this, new LlistaBegudes1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -77,13 +77,13 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// are dropped silently. Subscribe before starting the call.
         /// </summary>
         private void OnLlistaPrimers2Completed(object state) {
-            if ((this.LlistaPrimers2Completed != null)) {
+            if ((this.bp != null)) {
                 // state is always the InvokeAsyncCompletedEventArgs that InvokeAsync posts, so the
                 // cast holds for callbacks queued by LlistaPrimers2Async.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is null when the call failed or was cancelled. Check e.Error before
                 // reading the result from the event args.
-                this.LlistaPrimers2Completed(this, new LlistaPrimers2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bp(this, new LlistaPrimers2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// Handlers attached after the call completes never see this result.
         /// </summary>
         private void OnLlistaSegons2Completed(object state) {
-            if ((this.LlistaSegons2Completed != null)) {
+            if ((this.bq != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.LlistaSegons2Completed(this, new LlistaSegons2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bq(this, new LlistaSegons2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -189,9 +189,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// The open event uses plain AsyncCompletedEventArgs because there is no result to carry.
         /// </summary>
         private void OnOpenCompleted(object state) {
-            if ((this.OpenCompleted != null)) {
+            if ((this.br != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.br(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -239,9 +239,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// cannot start new operations, and a new ServiceClient is needed.
         /// </summary>
         private void OnCloseCompleted(object state) {
-            if ((this.CloseCompleted != null)) {
+            if ((this.bs != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bs(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -667,6 +667,401 @@ namespace Mòdul_Mòbil.ServiceReference {
             public System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> EndLlistaSegons8(System.IAsyncResult result) {
                 object[] _args = new object[0];
                 System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaSegons8", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPostres8(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPostres8", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPostres8(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPostres8", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaBegudes8(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaBegudes8", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaBegudes8(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaBegudes8", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPrimers9(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPrimers9", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPrimers9(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPrimers9", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaSegons9(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaSegons9", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaSegons9(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaSegons9", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetData(int value, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = value;
+                System.IAsyncResult _result = base.BeginInvoke("GetData", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndGetData(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("GetData", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginValidarAcces(string user, string password, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = user;
+                _args[1] = password;
+                System.IAsyncResult _result = base.BeginInvoke("ValidarAcces", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public bool EndValidarAcces(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("ValidarAcces", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaBegudes(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaBegudes", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaBegudes(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions>)(base.EndInvoke("LlistaBegudes", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaInfusions(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaInfusions", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaInfusions(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions>)(base.EndInvoke("LlistaInfusions", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPostres(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPostres", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaPostres(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions>)(base.EndInvoke("LlistaPostres", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPasta(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPasta", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaPasta(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions>)(base.EndInvoke("LlistaPasta", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaCarns(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaCarns", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaCarns(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions>)(base.EndInvoke("LlistaCarns", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPeixos(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPeixos", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaPeixos(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions>)(base.EndInvoke("LlistaPeixos", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaAmanides(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaAmanides", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaAmanides(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions>)(base.EndInvoke("LlistaAmanides", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaEntrants(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaEntrants", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> EndLlistaEntrants(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions>)(base.EndInvoke("LlistaEntrants", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGuardarComanda(int taula, int comensals, int cambrer, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[3];
+                _args[0] = taula;
+                _args[1] = comensals;
+                _args[2] = cambrer;
+                System.IAsyncResult _result = base.BeginInvoke("GuardarComanda", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndGuardarComanda(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("GuardarComanda", _args, result);
+            }
+            
+            public System.IAsyncResult BeginGuardarConsumicioComanda(int taula, string consumicio, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = taula;
+                _args[1] = consumicio;
+                System.IAsyncResult _result = base.BeginInvoke("GuardarConsumicioComanda", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndGuardarConsumicioComanda(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("GuardarConsumicioComanda", _args, result);
+            }
+            
+            public System.IAsyncResult BeginEsborrarConsumicioComanda(int taula, string consumicio, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = taula;
+                _args[1] = consumicio;
+                System.IAsyncResult _result = base.BeginInvoke("EsborrarConsumicioComanda", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndEsborrarConsumicioComanda(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("EsborrarConsumicioComanda", _args, result);
+            }
+            
+            public System.IAsyncResult BeginServirConsumicioComanda(int taula, string consumicio, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = taula;
+                _args[1] = consumicio;
+                System.IAsyncResult _result = base.BeginInvoke("ServirConsumicioComanda", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndServirConsumicioComanda(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("ServirConsumicioComanda", _args, result);
+            }
+            
+            public System.IAsyncResult BeginConsultarTaula(int taula, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = taula;
+                System.IAsyncResult _result = base.BeginInvoke("ConsultarTaula", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public bool EndConsultarTaula(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("ConsultarTaula", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginTancarComanda(int taula, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = taula;
+                System.IAsyncResult _result = base.BeginInvoke("TancarComanda", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndTancarComanda(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("TancarComanda", _args, result);
+            }
+            
+            public System.IAsyncResult BeginLlistaComandesTaula(int taula, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = taula;
+                System.IAsyncResult _result = base.BeginInvoke("LlistaComandesTaula", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Comanda> EndLlistaComandesTaula(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Comanda> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Comanda>)(base.EndInvoke("LlistaComandesTaula", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetComanda(int taula, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = taula;
+                System.IAsyncResult _result = base.BeginInvoke("GetComanda", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public Mòdul_Mòbil.ServiceReference.Comandes EndGetComanda(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                Mòdul_Mòbil.ServiceReference.Comandes _result = ((Mòdul_Mòbil.ServiceReference.Comandes)(base.EndInvoke("GetComanda", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPrimersDia(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPrimersDia", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPrimersDia(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPrimersDia", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaSegonsDia(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaSegonsDia", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaSegonsDia(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaSegonsDia", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPostresDia(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPostresDia", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPostresDia(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPostresDia", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaBegudesDia(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaBegudesDia", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaBegudesDia(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaBegudesDia", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPrimers1(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPrimers1", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPrimers1(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPrimers1", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaSegons1(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaSegons1", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaSegons1(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaSegons1", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPostres1(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPostres1", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPostres1(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPostres1", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaBegudes1(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaBegudes1", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaBegudes1(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaBegudes1", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaPrimers2(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaPrimers2", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaPrimers2(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaPrimers2", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLlistaSegons2(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("LlistaSegons2", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> EndLlistaSegons2(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu> _result = ((System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicio_Seccio_Menu>)(base.EndInvoke("LlistaSegons2", _args, result)));
                 return _result;
             }
         }

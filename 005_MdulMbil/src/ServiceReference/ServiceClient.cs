@@ -1,7 +1,5 @@
 namespace Mòdul_Mòbil.ServiceReference {
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceClient : System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>, Mòdul_Mòbil.ServiceReference.IService {
 
         private BeginOperationDelegate onBeginLlistaPostres9Delegate;
