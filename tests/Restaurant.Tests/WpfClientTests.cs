@@ -17,6 +17,9 @@ namespace Restaurant.Tests
             BaseDades.Preparar();
         }
 
+        // Mono busca el contracte de l'extrem ("ServiceReference.IService") entre els tipus
+        // carregats i el troba al proxy del mòbil d'aquest assemblatge: els de WpfPresentacio.exe
+        // no es poden carregar sense WPF.
         private static ServiceClient Servei()
         {
             return new ServiceClient("WcfService");
