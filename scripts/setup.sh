@@ -6,7 +6,7 @@ cd "$(dirname "$0")/.."
 . scripts/config.sh
 
 falten=""
-for p in mono-complete mono-fastcgi-server4 nginx mariadb-server xvfb; do
+for p in mono-complete mono-fastcgi-server4 nginx mariadb-server xvfb curl; do
     dpkg -s "$p" >/dev/null 2>&1 || falten="$falten $p"
 done
 if [ -n "$falten" ]; then
