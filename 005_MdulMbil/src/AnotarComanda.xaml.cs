@@ -15,6 +15,8 @@ namespace Mòdul_Mòbil
     {
         Comanda comanda;
 
+        public AnotarComanda() : this(App.comanda) { }
+
         public AnotarComanda(Comanda c)
         {
             comanda = c;
@@ -241,7 +243,8 @@ namespace Mòdul_Mòbil
         //menús del dia i menús 1 a 10
         private void btMenus_Click(object sender, RoutedEventArgs e)
         {
-            Application.Current.RootVisual = new PivotMenus(comanda);
+            App.comanda = comanda;
+            NavigationService.Navigate(new Uri("/PivotMenus.xaml", UriKind.Relative));
         }
 
         void proxy_TancarComandaCompleted(object sender, AsyncCompletedEventArgs e)
@@ -253,7 +256,8 @@ namespace Mòdul_Mòbil
             else
             {
                 MessageBox.Show("Comanda tancada", "Informació", MessageBoxButton.OK);
-                Application.Current.RootVisual = new MenuPrincipal(comanda);
+                App.comanda = comanda;
+                NavigationService.Navigate(new Uri("/MenuPrincipal.xaml", UriKind.Relative));
             }
         }
 

@@ -18,6 +18,12 @@ namespace Mòdul_Mòbil
         public PhoneApplicationFrame RootFrame { get; private set; }
 
         /// <summary>
+        /// The order a page hands on to the next one; the frame builds pages from their URI, so it
+        /// cannot be passed to a constructor.
+        /// </summary>
+        public static Comanda comanda;
+
+        /// <summary>
         /// Constructor for the Application object.
         /// </summary>
         public App()

@@ -10,6 +10,8 @@ namespace Mòdul_Mòbil
     public partial class IntrComensals : PhoneApplicationPage
     {
         private Comanda comanda;
+        public IntrComensals() : this(App.comanda) { }
+
         public IntrComensals(Comanda c)
         {
             this.comanda = c;
@@ -21,9 +23,8 @@ namespace Mòdul_Mòbil
         {
             MessageBox.Show("Comanda registrada", "Informació", MessageBoxButton.OK);
 
-            // Replacing the root visual drops the navigation frame, so Back does not return to
-            // this page.
-            Application.Current.RootVisual = new AnotarComanda(comanda);
+            App.comanda = comanda;
+            NavigationService.Navigate(new Uri("/AnotarComanda.xaml", UriKind.Relative));
         }
 
         private void Button_Click(object sender, System.Windows.RoutedEventArgs e)
@@ -51,7 +52,8 @@ namespace Mòdul_Mòbil
                 {
                     // Cancelling leaves the order unregistered and returns to the main menu with
                     // the same table and waiter.
-                    Application.Current.RootVisual = new MenuPrincipal(comanda);
+                    App.comanda = comanda;
+                    NavigationService.Navigate(new Uri("/MenuPrincipal.xaml", UriKind.Relative));
                 }
 
 

@@ -12,6 +12,8 @@ namespace Mòdul_Mòbil
     {
         Comanda comanda;
 
+        public IntrTaulaComanda() : this(App.comanda) { }
+
         public IntrTaulaComanda(Comanda c)
         {
             comanda = c;
@@ -35,8 +37,9 @@ namespace Mòdul_Mòbil
             {   //taula no ocupada
                 comanda.taula = Int32.Parse(tbTaula.Text);
                 // The same Comanda instance, now carrying the table, is handed on to the
-                // diner-count page.
-                App.Current.RootVisual = new IntrComensals(comanda); //obrir intr comensals
+                // diner-count page through App.comanda.
+                App.comanda = comanda;
+                NavigationService.Navigate(new Uri("/IntrComensals.xaml", UriKind.Relative)); //obrir intr comensals
             }
         }
 

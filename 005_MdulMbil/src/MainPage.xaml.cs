@@ -30,7 +30,8 @@ namespace Mòdul_Mòbil
                 if (e.Result)
                 {
                     comanda.cambrer = (int)e.UserState;
-                    Application.Current.RootVisual = new MenuPrincipal(comanda);
+                    App.comanda = comanda;
+                    NavigationService.Navigate(new Uri("/MenuPrincipal.xaml", UriKind.Relative));
                 }
                 else
                 {

@@ -13,6 +13,8 @@ namespace Mòdul_Mòbil
     {
         Comanda comanda;
 
+        public MenuPrincipal() : this(App.comanda) { }
+
         public MenuPrincipal(Comanda c)
         {
             comanda = c;
@@ -22,7 +24,8 @@ namespace Mòdul_Mòbil
         //nova comanda: es demana la taula
         private void btNovaComanda_Click(object sender, RoutedEventArgs e)
         {
-            Application.Current.RootVisual = new IntrTaulaComanda(comanda);
+            App.comanda = comanda;
+            NavigationService.Navigate(new Uri("/IntrTaulaComanda.xaml", UriKind.Relative));
         }
 
         /// <summary>
@@ -40,7 +43,8 @@ namespace Mòdul_Mòbil
                 {
                     comanda.taula = e.Result.taula;
                     comanda.comensals = e.Result.comensals;
-                    Application.Current.RootVisual = new AnotarComanda(comanda);
+                    App.comanda = comanda;
+                    NavigationService.Navigate(new Uri("/AnotarComanda.xaml", UriKind.Relative));
                 }
             }
             catch (Exception ex)

@@ -22,6 +22,8 @@ namespace Mòdul_Mòbil
         /// drinks, into 44 list boxes. All calls share one proxy and run at the same time, so the
         /// lists can fill in any order.
         /// </summary>
+        public PivotMenus() : this(App.comanda) { }
+
         public PivotMenus(Comanda c)
         {
             comanda = c;
@@ -499,12 +501,13 @@ namespace Mòdul_Mòbil
         }
 
         /// <summary>
-        /// Returns to the order screen by replacing the application's root visual rather than
-        /// navigating, and passes the same order so the table is kept.
+        /// Returns to the order screen through the frame's NavigationService, and passes the same
+        /// order through App.comanda so the table is kept.
         /// </summary>
         void botoTornarMenus_Click(object sender, RoutedEventArgs e)
         {
-            Application.Current.RootVisual = new AnotarComanda(comanda);
+            App.comanda = comanda;
+            NavigationService.Navigate(new Uri("/AnotarComanda.xaml", UriKind.Relative));
         }
 
         /// <summary>
