@@ -10,6 +10,9 @@ namespace SqlServer
     {
         private static readonly Regex separador = new Regex(@"\r?\n[ \t]*\r?\n");
         private static readonly Regex top = new Regex(@"^(\s*SELECT\s+)TOP\s*\((\w+)\)\s*", RegexOptions.IgnoreCase);
+        private static readonly Regex convertInt = Inici("CONVERT", "Int");
+        private static readonly Regex convertDate = Inici("CONVERT", "DATE");
+        private static readonly Regex datepartHour = Inici("DATEPART", "HOUR");
 
         public static string Reescriure(string sql)
         {
@@ -18,9 +21,9 @@ namespace SqlServer
             for (int i = 0; i < sentencies.Length; i++)
             {
                 string s = sentencies[i].Replace("SCOPE_IDENTITY()", "LAST_INSERT_ID()");
-                s = Funcio(s, "CONVERT", "Int", "CAST({0} AS SIGNED)");
-                s = Funcio(s, "CONVERT", "DATE", "CAST({0} AS DATE)");
-                s = Funcio(s, "DATEPART", "HOUR", "EXTRACT(HOUR FROM {0})");
+                s = Funcio(s, convertInt, "CAST({0} AS SIGNED)");
+                s = Funcio(s, convertDate, "CAST({0} AS DATE)");
+                s = Funcio(s, datepartHour, "EXTRACT(HOUR FROM {0})");
                 Match m = top.Match(s);
                 if (m.Success) s = m.Groups[1].Value + s.Substring(m.Length).TrimEnd() + " LIMIT " + m.Groups[2].Value;
                 sentencies[i] = s;
@@ -41,10 +44,15 @@ namespace SqlServer
             return sortida.ToString();
         }
 
-        // NOM(primer, x) passa a la plantilla amb x, trobant el parèntesi que tanca la crida.
-        private static string Funcio(string sql, string nom, string primer, string plantilla)
+        // L'inici d'una crida NOM(primer, ...
+        private static Regex Inici(string nom, string primer)
         {
-            Regex inici = new Regex(@"\b" + nom + @"\s*\(\s*" + primer + @"\s*,", RegexOptions.IgnoreCase);
+            return new Regex(@"\b" + nom + @"\s*\(\s*" + primer + @"\s*,", RegexOptions.IgnoreCase);
+        }
+
+        // NOM(primer, x) passa a la plantilla amb x, trobant el parèntesi que tanca la crida.
+        private static string Funcio(string sql, Regex inici, string plantilla)
+        {
             Match m = inici.Match(sql);
             while (m.Success)
             {
