@@ -238,14 +238,15 @@ namespace Negoci
                 consumicio.descripcio = comentaris;
 
                 db.Consumicions.InsertOnSubmit(consumicio);
-                // If this submit fails, the item stays queued in the context and the error is
-                // shown; nothing is returned to tell the caller.
+                // If this submit fails, the catch takes the item out of the context again and the
+                // error is shown; nothing is returned to tell the caller.
                 db.SubmitChanges();
                 
                 db.Connection.Close();
             }
             catch (Exception ex)
             {
+                db.Consumicions.DeleteAllOnSubmit(db.GetChangeSet().Inserts.OfType<NGDades.Consumicions>());
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

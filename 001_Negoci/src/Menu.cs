@@ -34,6 +34,10 @@ namespace Negoci
         {
             try
             {
+                //El menú i els seus plats es desen en una sola transacció: si una fila falla, no se'n desa cap
+                db.Connection.Open();
+                db.Transaction = db.Connection.BeginTransaction();
+
                 Menus c = new Menus();
                 c.nomMenu = nom;
                 c.preu = (double)preu;
@@ -108,11 +112,16 @@ namespace Negoci
 
                 }
 
+                db.Transaction.Commit();
+                db.Transaction = null;
                 db.Connection.Close();
             }
 
             catch (Exception e)
             {
+                if (db.Transaction != null) db.Transaction.Rollback();
+                db.Transaction = null;
+                db.Connection.Close();
                 MessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }

@@ -66,6 +66,10 @@ namespace Negoci
         {
             try
             {
+                //L'oferta i els seus clients es desen en una sola transacció: si una fila falla, no se'n desa cap
+                db.Connection.Open();
+                db.Transaction = db.Connection.BeginTransaction();
+
                 NGDades.Ofertes oferta = new NGDades.Ofertes();
                 oferta.idOferta = id;
                 oferta.descripcio = descripcio;
@@ -79,21 +83,23 @@ namespace Negoci
                 {
                     NGDades.Oferta_Client ofertaClient = new NGDades.Oferta_Client();
                     ofertaClient.idOferta = id;
-                    // Each DNI string must parse as an int, or a FormatException is thrown. When
-                    // that happens, the offer and any clients already saved remain in the
-                    // database.
+                    // Each DNI string must parse as an int, or a FormatException is thrown and
+                    // the transaction is rolled back.
                     ofertaClient.DNI = int.Parse(dni);
 
                     db.Oferta_Client.InsertOnSubmit(ofertaClient);
-                    // Saving row by row means each client is committed separately, so a failure
-                    // leaves the earlier rows stored.
                     db.SubmitChanges();
                 }
                 
+                db.Transaction.Commit();
+                db.Transaction = null;
                 db.Connection.Close();
             }
             catch (Exception ex)
             {
+                if (db.Transaction != null) db.Transaction.Rollback();
+                db.Transaction = null;
+                db.Connection.Close();
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

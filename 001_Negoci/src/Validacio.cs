@@ -24,8 +24,9 @@ namespace Negoci
                 return true;
 
             }
-            catch (Exception )
+            catch (Exception e)
             {
+                MessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }

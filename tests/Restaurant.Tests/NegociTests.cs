@@ -98,6 +98,13 @@ namespace Restaurant.Tests
             new Menu().EsborrarMenu("Menú 3");
             Assert.Null(new Menu().GetMenu("Menú 3"));
             Assert.Empty(new Menu().LlistaPrimersMenu("Menú 3"));
+
+            // Un plat repetit fa fallar el desament a mig camí (sense DISPLAY, el MessageBox de
+            // Negoci llança): no en queda ni el menú ni cap plat.
+            Assert.ThrowsAny<Exception>(() => new Menu().AfegirMenu("Menú 4", 9f, true, false, 1, "", new List<string> { "M Sopa", "M Sopa" },
+                                                                    new List<string>(), new List<string>(), new List<string>()));
+            Assert.Null(new Menu().GetMenu("Menú 4"));
+            Assert.Empty(new Menu().LlistaPrimersMenu("Menú 4"));
         }
 
         [Fact]
