@@ -128,8 +128,8 @@ namespace Mòdul_Mòbil
         void serviceClient_LlistaBegudes4Completed(object sender, ServiceReference.LlistaBegudes4CompletedEventArgs e)
         {
             // Called through the SendOrPostCallback that the proxy hands to InvokeAsync. A null
-            // result leaves the field null, as it was before the call.
-            this.ListaBeguda4 = e.Result;
+            // result, or a call that ended in error, leaves the field null, as it was before the call.
+            if (e.Error == null) this.ListaBeguda4 = e.Result;
 
         }
         /// <summary>
@@ -140,7 +140,7 @@ namespace Mòdul_Mòbil
         /// <param name="e"></param>
         void serviceClient_LlistaPrimers5Completed(object sender, ServiceReference.LlistaPrimers5CompletedEventArgs e)
         {
-            this.ListaPrimer5 = e.Result;
+            if (e.Error == null) this.ListaPrimer5 = e.Result;
 
         }
         /// <summary>
@@ -151,7 +151,7 @@ namespace Mòdul_Mòbil
         /// <param name="e"></param>
         void serviceClient_LlistaSegons5Completed(object sender, ServiceReference.LlistaSegons5CompletedEventArgs e)
         {
-            this.ListaSegons5 = e.Result;
+            if (e.Error == null) this.ListaSegons5 = e.Result;
 
         }
         /// <summary>
@@ -162,7 +162,7 @@ namespace Mòdul_Mòbil
         /// <param name="e"></param>
         void serviceClient_LlistaPostres5Completed(object sender, ServiceReference.LlistaPostres5CompletedEventArgs e)
         {
-            this.ListaPostre5 = e.Result;
+            if (e.Error == null) this.ListaPostre5 = e.Result;
 
         }
 
@@ -170,45 +170,45 @@ namespace Mòdul_Mòbil
         {
             // Like the handlers above, each one overwrites its field with the newest reply, so
             // repeating a call replaces the list rather than adding to it.
-            this.ListaBeguda5 = e.Result;
+            if (e.Error == null) this.ListaBeguda5 = e.Result;
 
         }
         void serviceClient_LlistaPrimers6Completed(object sender, ServiceReference.LlistaPrimers6CompletedEventArgs e)
         {
-            this.ListaPrimer6 = e.Result;
+            if (e.Error == null) this.ListaPrimer6 = e.Result;
 
         }
 
         void serviceClient_LlistaSegons6Completed(object sender, ServiceReference.LlistaSegons6CompletedEventArgs e)
         {
-            this.ListaSegons6 = e.Result;
+            if (e.Error == null) this.ListaSegons6 = e.Result;
 
         }
 
         void serviceClient_LlistaPostres6Completed(object sender, ServiceReference.LlistaPostres6CompletedEventArgs e)
         {
-            this.ListaPostre6 = e.Result;
+            if (e.Error == null) this.ListaPostre6 = e.Result;
 
         }
         void serviceClient_LlistaPrimers7Completed(object sender, ServiceReference.LlistaPrimers7CompletedEventArgs e)
         {
-            this.ListaPrimer7 = e.Result;
+            if (e.Error == null) this.ListaPrimer7 = e.Result;
 
         }
         void serviceClient_LlistaSegons7Completed(object sender, ServiceReference.LlistaSegons7CompletedEventArgs e)
         {
-            this.ListaSegons7 = e.Result;
+            if (e.Error == null) this.ListaSegons7 = e.Result;
 
         }
         void serviceClient_LlistaPostres7Completed(object sender, ServiceReference.LlistaPostres7CompletedEventArgs e)
         {
-            this.ListaPostre7 = e.Result;
+            if (e.Error == null) this.ListaPostre7 = e.Result;
 
         }
 
         void serviceClient_LlistaBegudes6Completed(object sender, ServiceReference.LlistaBegudes6CompletedEventArgs e)
         {
-            this.ListaBeguda6 = e.Result;
+            if (e.Error == null) this.ListaBeguda6 = e.Result;
 
         }
     }

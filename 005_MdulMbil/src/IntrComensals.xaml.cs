@@ -21,6 +21,11 @@ namespace Mòdul_Mòbil
 
         void proxy_GuardarComandaCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "Error", MessageBoxButton.OK);
+                return;
+            }
             MessageBox.Show("Comanda registrada", "Informació", MessageBoxButton.OK);
 
             App.comanda = comanda;
@@ -31,9 +36,9 @@ namespace Mòdul_Mòbil
         {
             try
             {
-                // Only zero is rejected here, so a negative count gets through; non-numeric or
-                // empty text throws FormatException and falls to the first catch.
-                if (int.Parse(tbComensals.Text) == 0)
+                // Zero and negatives are rejected here; non-numeric or empty text throws
+                // FormatException and falls to the first catch.
+                if (int.Parse(tbComensals.Text) <= 0)
                 { throw new Exception("Valor invàlid de la taula"); }
                 // The text is parsed a second time, and the parse only succeeds when the check
                 // above already passed.

@@ -24,18 +24,23 @@ namespace Mòdul_Mòbil
         /// Event handler for consultar taula RS, recibeix la taula solicitada y comprueva que no esté ya ocupada RN
         /// </summary>
         /// <param name="sender"></param>
-        /// <param name="e">True=taula disponible</param>
+        /// <param name="e">True=taula disponible; UserState és la taula consultada</param>
         private void proxy_ConsultarTaulaCompleted(object sender, ConsultarTaulaCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "Error", MessageBoxButton.OK);
+                return;
+            }
             if (!e.Result)
             {
-                MessageBox.Show("La taula " + tbTaula.Text + " ja té una comanda oberta", "Atenció!!", MessageBoxButton.OKCancel);
+                MessageBox.Show("La taula " + e.UserState + " ja té una comanda oberta", "Atenció!!", MessageBoxButton.OKCancel);
                 // Clearing the box makes the waiter enter another table.
                 tbTaula.Text = "";
             }
             else
             {   //taula no ocupada
-                comanda.taula = Int32.Parse(tbTaula.Text);
+                comanda.taula = (int)e.UserState;
                 // The same Comanda instance, now carrying the table, is handed on to the
                 // diner-count page through App.comanda.
                 App.comanda = comanda;
@@ -60,8 +65,9 @@ namespace Mòdul_Mòbil
                     ServiceClient proxy = new ServiceClient();
                     // The handler is attached before the async call so the reply is not missed.
                     proxy.ConsultarTaulaCompleted += new EventHandler<ConsultarTaulaCompletedEventArgs>(proxy_ConsultarTaulaCompleted);
-                    // Envia la sol·licitud de consular taula
-                    proxy.ConsultarTaulaAsync(Int32.Parse(tbTaula.Text));
+                    // Envia la sol·licitud de consular taula; la taula consultada torna com a userState
+                    int taula = Int32.Parse(tbTaula.Text);
+                    proxy.ConsultarTaulaAsync(taula, taula);
                 }
             }
             catch (FormatException)

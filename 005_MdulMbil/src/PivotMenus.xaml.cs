@@ -173,30 +173,30 @@ namespace Mòdul_Mòbil
         /// Every completion handler binds the returned collection straight to one list box. With a
         /// Silverlight-generated client the Completed event is raised on the thread that started
         /// the call, which here is the UI thread, so ItemsSource can be set without dispatching.
-        /// Only a null event argument is skipped. Result is read directly, so a call that ended in
-        /// error is not handled inside these handlers.
+        /// A null event argument or a call that ended in error is skipped, and its list box stays
+        /// empty.
         /// </summary>
         void proxy_LlistaPrimersDiaCompleted(object sender, LlistaPrimersDiaCompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPrimersDia.ItemsSource = e.Result;
         }
 
         void proxy_LlistaSegonsDiaCompleted(object sender, LlistaSegonsDiaCompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbSegonsDia.ItemsSource = e.Result;
         }
 
         void proxy_LlistaPostresDiaCompleted(object sender, LlistaPostresDiaCompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPostresDia.ItemsSource = e.Result;
         }
 
         void proxy_LlistaBegudesDiaCompleted(object sender, LlistaBegudesDiaCompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbBegudesDia.ItemsSource = e.Result;
         }
 
@@ -206,25 +206,25 @@ namespace Mòdul_Mòbil
         /// </summary>
         void proxy_LlistaPrimers1Completed(object sender, LlistaPrimers1CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPrimersMenu1.ItemsSource = e.Result;
         }
 
         void proxy_LlistaSegons1Completed(object sender, LlistaSegons1CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbSegonsMenu1.ItemsSource = e.Result;
         }
 
         void proxy_LlistaPostres1Completed(object sender, LlistaPostres1CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPostresMenu1.ItemsSource = e.Result;
         }
 
         void proxy_LlistaBegudes1Completed(object sender, LlistaBegudes1CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbBegudesMenu1.ItemsSource = e.Result;
         }
 
@@ -232,25 +232,25 @@ namespace Mòdul_Mòbil
 
         void proxy_LlistaPrimers2Completed(object sender, LlistaPrimers2CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPrimersMenu2.ItemsSource = e.Result;
         }
 
         void proxy_LlistaSegons2Completed(object sender, LlistaSegons2CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbSegonsMenu2.ItemsSource = e.Result;
         }
 
         void proxy_LlistaPostres2Completed(object sender, LlistaPostres2CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPostresMenu2.ItemsSource = e.Result;
         }
 
         void proxy_LlistaBegudes2Completed(object sender, LlistaBegudes2CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbBegudesMenu2.ItemsSource = e.Result;
         }
 
@@ -258,50 +258,50 @@ namespace Mòdul_Mòbil
 
         void proxy_LlistaPrimers3Completed(object sender, LlistaPrimers3CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPrimersMenu3.ItemsSource = e.Result;
         }
 
         void proxy_LlistaSegons3Completed(object sender, LlistaSegons3CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbSegonsMenu3.ItemsSource = e.Result;
         }
 
         void proxy_LlistaPostres3Completed(object sender, LlistaPostres3CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPostresMenu3.ItemsSource = e.Result;
         }
 
         void proxy_LlistaBegudes3Completed(object sender, LlistaBegudes3CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbBegudesMenu3.ItemsSource = e.Result;
         }
 
 
         void proxy_LlistaPrimers4Completed(object sender, LlistaPrimers4CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPrimersMenu4.ItemsSource = e.Result;
         }
 
         void proxy_LlistaSegons4Completed(object sender, LlistaSegons4CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbSegonsMenu4.ItemsSource = e.Result;
         }
 
         void proxy_LlistaPostres4Completed(object sender, LlistaPostres4CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPostresMenu4.ItemsSource = e.Result;
         }
 
         void proxy_LlistaBegudes4Completed(object sender, LlistaBegudes4CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbBegudesMenu4.ItemsSource = e.Result;
         }
 
@@ -309,25 +309,25 @@ namespace Mòdul_Mòbil
 
         void proxy_LlistaPrimers5Completed(object sender, LlistaPrimers5CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPrimersMenu5.ItemsSource = e.Result;
         }
 
         void proxy_LlistaSegons5Completed(object sender, LlistaSegons5CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbSegonsMenu5.ItemsSource = e.Result;
         }
 
         void proxy_LlistaPostres5Completed(object sender, LlistaPostres5CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPostresMenu5.ItemsSource = e.Result;
         }
 
         void proxy_LlistaBegudes5Completed(object sender, LlistaBegudes5CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbBegudesMenu5.ItemsSource = e.Result;
         }
 
@@ -335,25 +335,25 @@ namespace Mòdul_Mòbil
 
         void proxy_LlistaPrimers6Completed(object sender, LlistaPrimers6CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPrimersMenu6.ItemsSource = e.Result;
         }
 
         void proxy_LlistaSegons6Completed(object sender, LlistaSegons6CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbSegonsMenu6.ItemsSource = e.Result;
         }
 
         void proxy_LlistaPostres6Completed(object sender, LlistaPostres6CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPostresMenu6.ItemsSource = e.Result;
         }
 
         void proxy_LlistaBegudes6Completed(object sender, LlistaBegudes6CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbBegudesMenu6.ItemsSource = e.Result;
         }
 
@@ -361,25 +361,25 @@ namespace Mòdul_Mòbil
 
         void proxy_LlistaPrimers7Completed(object sender, LlistaPrimers7CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPrimersMenu7.ItemsSource = e.Result;
         }
 
         void proxy_LlistaSegons7Completed(object sender, LlistaSegons7CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbSegonsMenu7.ItemsSource = e.Result;
         }
 
         void proxy_LlistaPostres7Completed(object sender, LlistaPostres7CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPostresMenu7.ItemsSource = e.Result;
         }
 
         void proxy_LlistaBegudes7Completed(object sender, LlistaBegudes7CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbBegudesMenu7.ItemsSource = e.Result;
         }
 
@@ -387,25 +387,25 @@ namespace Mòdul_Mòbil
 
         void proxy_LlistaPrimers8Completed(object sender, LlistaPrimers8CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPrimersMenu8.ItemsSource = e.Result;
         }
 
         void proxy_LlistaSegons8Completed(object sender, LlistaSegons8CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbSegonsMenu8.ItemsSource = e.Result;
         }
 
         void proxy_LlistaPostres8Completed(object sender, LlistaPostres8CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPostresMenu8.ItemsSource = e.Result;
         }
 
         void proxy_LlistaBegudes8Completed(object sender, LlistaBegudes8CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbBegudesMenu8.ItemsSource = e.Result;
         }
 
@@ -413,50 +413,50 @@ namespace Mòdul_Mòbil
 
         void proxy_LlistaPrimers9Completed(object sender, LlistaPrimers9CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPrimersMenu9.ItemsSource = e.Result;
         }
 
         void proxy_LlistaSegons9Completed(object sender, LlistaSegons9CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbSegonsMenu9.ItemsSource = e.Result;
         }
 
         void proxy_LlistaPostres9Completed(object sender, LlistaPostres9CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPostresMenu9.ItemsSource = e.Result;
         }
 
         void proxy_LlistaBegudes9Completed(object sender, LlistaBegudes9CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbBegudesMenu9.ItemsSource = e.Result;
         }
 
 
         void proxy_LlistaPrimers10Completed(object sender, LlistaPrimers10CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPrimersMenu10.ItemsSource = e.Result;
         }
 
         void proxy_LlistaSegons10Completed(object sender, LlistaSegons10CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbSegonsMenu10.ItemsSource = e.Result;
         }
 
         void proxy_LlistaPostres10Completed(object sender, LlistaPostres10CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbPostresMenu10.ItemsSource = e.Result;
         }
 
         void proxy_LlistaBegudes10Completed(object sender, LlistaBegudes10CompletedEventArgs e)
         {
-            if (e != null)
+            if (e != null && e.Error == null)
                 lbBegudesMenu10.ItemsSource = e.Result;
         }
 
