@@ -19,12 +19,14 @@ namespace WpfPresentacio
 
         private void Acceptar_Click(object sender, RoutedEventArgs e)
         {
+            ServiceReference.ServiceClient servicio = null;
             try
             {
-                ServiceReference.ServiceClient servicio = new ServiceReference.ServiceClient();
+                servicio = new ServiceReference.ServiceClient();
                 // A false result and a failed service call both keep this window open for another
                 // attempt.
                 bool acceso = servicio.ValidarAcces(textBox1.Text, passBox1.Password);
+                servicio.Close();
                 if (acceso)
                 {
                     Principal p = new Principal();
@@ -35,7 +37,11 @@ namespace WpfPresentacio
                 }
                 else System.Windows.MessageBox.Show("Validació incorrecta", "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
             }
-            catch (System.Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Hand); }
+            catch (System.Exception ex)
+            {
+                if (servicio != null) servicio.Abort();
+                MessageBox.Show(ex.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+            }
             
         }
     }

@@ -505,8 +505,8 @@ namespace WpfPresentacio
             {
                 ServiceReference.ServiceClient servei = new ServiceReference.ServiceClient();
 
-                // When a combo is reset to -1 this is called with null. Contains(null) is false,
-                // so a null entry can be added to the list.
+                // When a combo is reset to -1 this is called with null, which ExisteixComanda
+                // counts as present, so nothing is added.
                 var existeix = ExisteixComanda(listBoxPrimers, (string)comboPrimers.SelectedValue);
                 if (!existeix)
                 {
@@ -603,7 +603,7 @@ namespace WpfPresentacio
         /// </summary>
         private bool ExisteixComanda(ListBox listbox, String nomConsumicio)
         {
-            if (listbox.Items.Contains(nomConsumicio))
+            if (nomConsumicio == null || listbox.Items.Contains(nomConsumicio))
                 return true;
             return false;
         }
@@ -745,8 +745,12 @@ namespace WpfPresentacio
                     if (result == MessageBoxResult.OK)
                     {
                         // An update is a delete followed by a re-add under the same nomMenu, with
-                        // the dishes currently in the query lists. If the re-add throws, the menu
-                        // no longer exists.
+                        // the dishes currently in the query lists. If the re-add throws, the old
+                        // menu is added again with the dishes read here, and the error is shown.
+                        string[] primersAntics = Array.ConvertAll(servei.LlistaPrimersMenu(consultaMenu.nomMenu), csm => csm.nomConsumicioCatala);
+                        string[] segonsAntics = Array.ConvertAll(servei.LlistaSegonsMenu(consultaMenu.nomMenu), csm => csm.nomConsumicioCatala);
+                        string[] postresAntics = Array.ConvertAll(servei.LlistaPostresMenu(consultaMenu.nomMenu), csm => csm.nomConsumicioCatala);
+                        string[] begudesAntics = Array.ConvertAll(servei.LlistaBegudesMenu(consultaMenu.nomMenu), csm => csm.nomConsumicioCatala);
                         servei.EsborrarMenu(consultaMenu.nomMenu);
                         List<string> primerF = new List<string>();
                         List<string> segonF = new List<string>();
@@ -777,7 +781,15 @@ namespace WpfPresentacio
                             beguda.Add(c);
                         }
 
-                        servei.AfegirMenu(comboNomMenu.SelectedValue.ToString(), float.Parse(tbPreuMenuC.Text), checkBoxIVAC.IsChecked.Value, checkBoxBegudaC.IsChecked.Value, int.Parse(tbComensalsMenuC.Text), tbDescripcioMenuC.Text, primerF.ToArray(), segonF.ToArray(), postreF.ToArray(), beguda.ToArray());
+                        try
+                        {
+                            servei.AfegirMenu(comboNomMenu.SelectedValue.ToString(), float.Parse(tbPreuMenuC.Text), checkBoxIVAC.IsChecked.Value, checkBoxBegudaC.IsChecked.Value, int.Parse(tbComensalsMenuC.Text), tbDescripcioMenuC.Text, primerF.ToArray(), segonF.ToArray(), postreF.ToArray(), beguda.ToArray());
+                        }
+                        catch (Exception)
+                        {
+                            servei.AfegirMenu(consultaMenu.nomMenu, (float)consultaMenu.preu, consultaMenu.incIva, consultaMenu.incBeguda, consultaMenu.minComensals, consultaMenu.descripcio, primersAntics, segonsAntics, postresAntics, begudesAntics);
+                            throw;
+                        }
                         MessageBox.Show("S'ha actualitzat el menú", "Informació", MessageBoxButton.OK, MessageBoxImage.Information);
 
                         carregarComboMenu();
@@ -1457,9 +1469,11 @@ namespace WpfPresentacio
         /// </summary>
         private void EnviarCorreuOferta(string id, string descripcio, List<string> correus)
         {
+            System.Net.Mail.MailMessage mmsg = null;
+            System.Net.Mail.SmtpClient client = null;
             try
             {
-                System.Net.Mail.MailMessage mmsg = new System.Net.Mail.MailMessage();
+                mmsg = new System.Net.Mail.MailMessage();
 
                 foreach (string i in correus)
                 {
@@ -1485,7 +1499,7 @@ namespace WpfPresentacio
 
                 // Port 587 with EnableSsl uses STARTTLS. UseDefaultCredentials must stay false
                 // before Credentials is set, or the Windows login would be offered instead.
-                System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient("smtp.gmail.com", 587);
+                client = new System.Net.Mail.SmtpClient("smtp.gmail.com", 587);
 
                 client.EnableSsl = true;
                 client.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
@@ -1500,6 +1514,11 @@ namespace WpfPresentacio
             }
             catch (System.Net.Mail.SmtpException ex) { MessageBox.Show(ex.Message, "Atenció!!", MessageBoxButton.OK, MessageBoxImage.Warning); }
             catch (Exception ex) { MessageBox.Show(ex.Message, "Atenció!!", MessageBoxButton.OK, MessageBoxImage.Warning); }
+            finally
+            {
+                if (client != null) client.Dispose();
+                if (mmsg != null) mmsg.Dispose();
+            }
         }
         #endregion
 
