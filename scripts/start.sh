@@ -8,10 +8,10 @@ unset DISPLAY
 arrel=$(pwd)
 
 scripts/setup.sh
-dotnet build 003_WcfService/WcfService.csproj
-dotnet build 004_ServeiWcf/ServeiWcf.csproj
+dotnet build WcfService/WcfService.csproj
+dotnet build ServeiWcf/ServeiWcf.csproj
 dotnet build stubs/SqlServer/SqlServer.csproj
-for lloc in 003_WcfService 004_ServeiWcf; do
+for lloc in WcfService ServeiWcf; do
     cp -u stubs/SqlServer/bin/Debug/net48/*.dll "$lloc/bin/"
 done
 
@@ -22,8 +22,8 @@ engegar() { # lloc port_fastcgi nom
         >"$RUN_DIR/$3.log" 2>&1 &
     echo $! >"$RUN_DIR/$3.pid"
 }
-engegar 003_WcfService "$FASTCGI_WCFSERVICE_PORT" wcfservice
-engegar 004_ServeiWcf "$FASTCGI_SERVEIWCF_PORT" serveiwcf
+engegar WcfService "$FASTCGI_WCFSERVICE_PORT" wcfservice
+engegar ServeiWcf "$FASTCGI_SERVEIWCF_PORT" serveiwcf
 
 lloc_nginx() { # port lloc port_fastcgi
     cat <<CONF
@@ -51,8 +51,8 @@ http {
     proxy_temp_path $RUN_DIR/nginx/proxy;
     uwsgi_temp_path $RUN_DIR/nginx/uwsgi;
     scgi_temp_path $RUN_DIR/nginx/scgi;
-$(lloc_nginx "$WCFSERVICE_PORT" 003_WcfService "$FASTCGI_WCFSERVICE_PORT")
-$(lloc_nginx "$SERVEIWCF_PORT" 004_ServeiWcf "$FASTCGI_SERVEIWCF_PORT")
+$(lloc_nginx "$WCFSERVICE_PORT" WcfService "$FASTCGI_WCFSERVICE_PORT")
+$(lloc_nginx "$SERVEIWCF_PORT" ServeiWcf "$FASTCGI_SERVEIWCF_PORT")
 }
 CONF
 if [ -f "$RUN_DIR/nginx.pid" ] && kill -0 "$(cat "$RUN_DIR/nginx.pid")" 2>/dev/null; then

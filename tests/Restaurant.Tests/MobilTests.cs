@@ -9,7 +9,7 @@ using Xunit;
 namespace Restaurant.Tests
 {
     /// <summary>
-    /// Les feines de l'app mòbil, pel seu proxy (compilat des de 005_MdulMbil) contra 004_ServeiWcf,
+    /// Les feines de l'app mòbil, pel seu proxy (compilat des de Mòdul_Mòbil) contra ServeiWcf,
     /// amb els …Async i …Completed com els criden les pàgines, una crida cada vegada.
     /// </summary>
     public class MobilTests

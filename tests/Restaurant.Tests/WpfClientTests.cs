@@ -7,7 +7,7 @@ using Xunit;
 namespace Restaurant.Tests
 {
     /// <summary>
-    /// Les feines de l'app d'administració, pel seu client de 003_WcfService com les criden els
+    /// Les feines de l'app d'administració, pel seu client de WcfService com les criden els
     /// gestors de Ingres i Principal.
     /// </summary>
     public class WpfClientTests
