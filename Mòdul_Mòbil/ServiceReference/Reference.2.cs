@@ -352,9 +352,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaBegudes4Completed(object state) {
-            if ((this.v != null)) {
+            if ((this.llistaBegudes4CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.v(this, new LlistaBegudes4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaBegudes4CompletedHandler(this, new LlistaBegudes4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaPrimers5Completed(object state) {
-            if ((this.w != null)) {
+            if ((this.llistaPrimers5CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.w(this, new LlistaPrimers5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPrimers5CompletedHandler(this, new LlistaPrimers5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -440,9 +440,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaSegons5Completed(object state) {
-            if ((this.x != null)) {
+            if ((this.llistaSegons5CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.x(this, new LlistaSegons5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaSegons5CompletedHandler(this, new LlistaSegons5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -484,9 +484,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaPostres5Completed(object state) {
-            if ((this.y != null)) {
+            if ((this.llistaPostres5CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.y(this, new LlistaPostres5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPostres5CompletedHandler(this, new LlistaPostres5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaBegudes5Completed(object state) {
-            if ((this.z != null)) {
+            if ((this.llistaBegudes5CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.z(this, new LlistaBegudes5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaBegudes5CompletedHandler(this, new LlistaBegudes5CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -572,9 +572,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaPrimers6Completed(object state) {
-            if ((this.aa != null)) {
+            if ((this.llistaPrimers6CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.aa(this, new LlistaPrimers6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPrimers6CompletedHandler(this, new LlistaPrimers6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -616,9 +616,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaSegons6Completed(object state) {
-            if ((this.ab != null)) {
+            if ((this.llistaSegons6CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ab(this, new LlistaSegons6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaSegons6CompletedHandler(this, new LlistaSegons6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -660,9 +660,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaPostres6Completed(object state) {
-            if ((this.ac != null)) {
+            if ((this.llistaPostres6CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ac(this, new LlistaPostres6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPostres6CompletedHandler(this, new LlistaPostres6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -704,9 +704,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaBegudes6Completed(object state) {
-            if ((this.ad != null)) {
+            if ((this.llistaBegudes6CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ad(this, new LlistaBegudes6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaBegudes6CompletedHandler(this, new LlistaBegudes6CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -748,9 +748,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaPrimers7Completed(object state) {
-            if ((this.ae != null)) {
+            if ((this.llistaPrimers7CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ae(this, new LlistaPrimers7CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPrimers7CompletedHandler(this, new LlistaPrimers7CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -792,9 +792,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         private void OnLlistaSegons7Completed(object state) {
-            if ((this.af != null)) {
+            if ((this.llistaSegons7CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.af(this, new LlistaSegons7CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaSegons7CompletedHandler(this, new LlistaSegons7CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,57 +1,57 @@
 namespace Mòdul_Mòbil.ServiceReference {
     public partial class ServiceClient : System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>, Mòdul_Mòbil.ServiceReference.IService {
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs> j;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs> llistaSegons10CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs> k;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs> llistaPostres10CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs> l;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs> llistaBegudes10CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs> m;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs> llistaPostres2CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs> n;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs> llistaBegudes2CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs> o;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs> llistaPrimers3CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs> p;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs> llistaSegons3CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs> q;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs> llistaPostres3CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs> r;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs> llistaBegudes3CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs> s;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs> llistaPrimers4CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs> t;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs> llistaSegons4CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs> u;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs> llistaPostres4CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs> v;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs> llistaBegudes4CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs> w;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs> llistaPrimers5CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs> x;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs> llistaSegons5CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs> y;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs> llistaPostres5CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs> z;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs> llistaBegudes5CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs> aa;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs> llistaPrimers6CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs> ab;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs> llistaSegons6CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs> ac;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs> llistaPostres6CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs> ad;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs> llistaBegudes6CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs> ae;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs> llistaPrimers7CompletedHandler;
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs> af;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs> llistaSegons7CompletedHandler;
         
         /// <summary>
-        /// This accessor pair keeps its handlers in its own field, j. Every event below follows the
-        /// same pattern with a different field. If one accessor is edited to use another event's
-        /// field, handlers for that list would fire on the wrong completion, so the add and remove
-        /// bodies of each pair must always name the same field.
+        /// This accessor pair keeps its handlers in its own field, llistaSegons10CompletedHandler.
+        /// Every event below follows the same pattern with a different field. If one accessor is
+        /// edited to use another event's field, handlers for that list would fire on the wrong
+        /// completion, so the add and remove bodies of each pair must always name the same field.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs> LlistaSegons10Completed {
             add {
@@ -59,283 +59,286 @@ namespace Mòdul_Mòbil.ServiceReference {
                 // handler list. If the field is still null, Combine returns the new handler by
                 // itself, so the first subscription needs no special case. Subscribing the same
                 // handler twice adds it twice, and it is then invoked twice per completion.
-                this.j = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs>)(System.Delegate.Combine(this.j, value)));
+                this.llistaSegons10CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs>)(System.Delegate.Combine(this.llistaSegons10CompletedHandler, value)));
             }
             remove {
                 // Delegate.Remove takes out the last occurrence of the handler only, so a handler
                 // added twice must be removed twice. If the handler is not in the list, the field
                 // is left unchanged and no error is raised. When the last handler goes, the field
-                // becomes null, so any code that raises through j must test for null first.
-                this.j = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs>)(System.Delegate.Remove(this.j, value)));
+                // becomes null, so any code that raises through llistaSegons10CompletedHandler must
+                // test for null first.
+                this.llistaSegons10CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs>)(System.Delegate.Remove(this.llistaSegons10CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This works the same way as LlistaSegons10Completed, with field k. Combine and Remove
-        /// never change a list in place. They build a new delegate and assign it back, so an
-        /// invocation already in progress still runs the list it started with.
+        /// This works the same way as LlistaSegons10Completed, with field
+        /// llistaPostres10CompletedHandler. Combine and Remove never change a list in place. They
+        /// build a new delegate and assign it back, so an invocation already in progress still runs
+        /// the list it started with.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs> LlistaPostres10Completed {
             add {
-                this.k = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs>)(System.Delegate.Combine(this.k, value)));
+                this.llistaPostres10CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs>)(System.Delegate.Combine(this.llistaPostres10CompletedHandler, value)));
             }
             remove {
-                this.k = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs>)(System.Delegate.Remove(this.k, value)));
+                this.llistaPostres10CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs>)(System.Delegate.Remove(this.llistaPostres10CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field l.
+        /// This follows the same add and remove rules, with field llistaBegudes10CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs> LlistaBegudes10Completed {
             add {
-                this.l = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs>)(System.Delegate.Combine(this.l, value)));
+                this.llistaBegudes10CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs>)(System.Delegate.Combine(this.llistaBegudes10CompletedHandler, value)));
             }
             remove {
-                this.l = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs>)(System.Delegate.Remove(this.l, value)));
+                this.llistaBegudes10CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs>)(System.Delegate.Remove(this.llistaBegudes10CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field m. The numeric suffix separates
-        /// this menu's completion from LlistaPostres10Completed, and each has its own handler list.
+        /// This follows the same add and remove rules, with field llistaPostres2CompletedHandler.
+        /// The numeric suffix separates this menu's completion from LlistaPostres10Completed, and
+        /// each has its own handler list.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs> LlistaPostres2Completed {
             add {
-                this.m = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs>)(System.Delegate.Combine(this.m, value)));
+                this.llistaPostres2CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs>)(System.Delegate.Combine(this.llistaPostres2CompletedHandler, value)));
             }
             remove {
-                this.m = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs>)(System.Delegate.Remove(this.m, value)));
+                this.llistaPostres2CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs>)(System.Delegate.Remove(this.llistaPostres2CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field n.
+        /// This follows the same add and remove rules, with field llistaBegudes2CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs> LlistaBegudes2Completed {
             add {
-                this.n = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs>)(System.Delegate.Combine(this.n, value)));
+                this.llistaBegudes2CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs>)(System.Delegate.Combine(this.llistaBegudes2CompletedHandler, value)));
             }
             remove {
-                this.n = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs>)(System.Delegate.Remove(this.n, value)));
+                this.llistaBegudes2CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs>)(System.Delegate.Remove(this.llistaBegudes2CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field o.
+        /// This follows the same add and remove rules, with field llistaPrimers3CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs> LlistaPrimers3Completed {
             add {
-                this.o = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs>)(System.Delegate.Combine(this.o, value)));
+                this.llistaPrimers3CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs>)(System.Delegate.Combine(this.llistaPrimers3CompletedHandler, value)));
             }
             remove {
-                this.o = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs>)(System.Delegate.Remove(this.o, value)));
+                this.llistaPrimers3CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs>)(System.Delegate.Remove(this.llistaPrimers3CompletedHandler, value)));
             }
         }
 
         /// <summary>
-        /// This follows the same add and remove rules, with field p.
+        /// This follows the same add and remove rules, with field llistaSegons3CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs> LlistaSegons3Completed {
             add {
-                this.p = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs>)(System.Delegate.Combine(this.p, value)));
+                this.llistaSegons3CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs>)(System.Delegate.Combine(this.llistaSegons3CompletedHandler, value)));
             }
             remove {
-                this.p = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs>)(System.Delegate.Remove(this.p, value)));
+                this.llistaSegons3CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs>)(System.Delegate.Remove(this.llistaSegons3CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field q.
+        /// This follows the same add and remove rules, with field llistaPostres3CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs> LlistaPostres3Completed {
             add {
-                this.q = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs>)(System.Delegate.Combine(this.q, value)));
+                this.llistaPostres3CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs>)(System.Delegate.Combine(this.llistaPostres3CompletedHandler, value)));
             }
             remove {
-                this.q = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs>)(System.Delegate.Remove(this.q, value)));
+                this.llistaPostres3CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs>)(System.Delegate.Remove(this.llistaPostres3CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field r.
+        /// This follows the same add and remove rules, with field llistaBegudes3CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs> LlistaBegudes3Completed {
             add {
-                this.r = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs>)(System.Delegate.Combine(this.r, value)));
+                this.llistaBegudes3CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs>)(System.Delegate.Combine(this.llistaBegudes3CompletedHandler, value)));
             }
             remove {
-                this.r = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs>)(System.Delegate.Remove(this.r, value)));
+                this.llistaBegudes3CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs>)(System.Delegate.Remove(this.llistaBegudes3CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field s.
+        /// This follows the same add and remove rules, with field llistaPrimers4CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs> LlistaPrimers4Completed {
             add {
-                this.s = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs>)(System.Delegate.Combine(this.s, value)));
+                this.llistaPrimers4CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs>)(System.Delegate.Combine(this.llistaPrimers4CompletedHandler, value)));
             }
             remove {
-                this.s = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs>)(System.Delegate.Remove(this.s, value)));
+                this.llistaPrimers4CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs>)(System.Delegate.Remove(this.llistaPrimers4CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field t.
+        /// This follows the same add and remove rules, with field llistaSegons4CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs> LlistaSegons4Completed {
             add {
-                this.t = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs>)(System.Delegate.Combine(this.t, value)));
+                this.llistaSegons4CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs>)(System.Delegate.Combine(this.llistaSegons4CompletedHandler, value)));
             }
             remove {
-                this.t = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs>)(System.Delegate.Remove(this.t, value)));
+                this.llistaSegons4CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs>)(System.Delegate.Remove(this.llistaSegons4CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field u.
+        /// This follows the same add and remove rules, with field llistaPostres4CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs> LlistaPostres4Completed {
             add {
-                this.u = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs>)(System.Delegate.Combine(this.u, value)));
+                this.llistaPostres4CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs>)(System.Delegate.Combine(this.llistaPostres4CompletedHandler, value)));
             }
             remove {
-                this.u = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs>)(System.Delegate.Remove(this.u, value)));
+                this.llistaPostres4CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs>)(System.Delegate.Remove(this.llistaPostres4CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field v.
+        /// This follows the same add and remove rules, with field llistaBegudes4CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs> LlistaBegudes4Completed {
             add {
-                this.v = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs>)(System.Delegate.Combine(this.v, value)));
+                this.llistaBegudes4CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs>)(System.Delegate.Combine(this.llistaBegudes4CompletedHandler, value)));
             }
             remove {
-                this.v = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs>)(System.Delegate.Remove(this.v, value)));
+                this.llistaBegudes4CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs>)(System.Delegate.Remove(this.llistaBegudes4CompletedHandler, value)));
             }
         }
 
         /// <summary>
-        /// This follows the same add and remove rules, with field w.
+        /// This follows the same add and remove rules, with field llistaPrimers5CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs> LlistaPrimers5Completed {
             add {
-                this.w = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs>)(System.Delegate.Combine(this.w, value)));
+                this.llistaPrimers5CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs>)(System.Delegate.Combine(this.llistaPrimers5CompletedHandler, value)));
             }
             remove {
-                this.w = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs>)(System.Delegate.Remove(this.w, value)));
+                this.llistaPrimers5CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs>)(System.Delegate.Remove(this.llistaPrimers5CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field x.
+        /// This follows the same add and remove rules, with field llistaSegons5CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs> LlistaSegons5Completed {
             add {
-                this.x = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs>)(System.Delegate.Combine(this.x, value)));
+                this.llistaSegons5CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs>)(System.Delegate.Combine(this.llistaSegons5CompletedHandler, value)));
             }
             remove {
-                this.x = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs>)(System.Delegate.Remove(this.x, value)));
+                this.llistaSegons5CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs>)(System.Delegate.Remove(this.llistaSegons5CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field y.
+        /// This follows the same add and remove rules, with field llistaPostres5CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs> LlistaPostres5Completed {
             add {
-                this.y = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs>)(System.Delegate.Combine(this.y, value)));
+                this.llistaPostres5CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs>)(System.Delegate.Combine(this.llistaPostres5CompletedHandler, value)));
             }
             remove {
-                this.y = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs>)(System.Delegate.Remove(this.y, value)));
+                this.llistaPostres5CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs>)(System.Delegate.Remove(this.llistaPostres5CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field z.
+        /// This follows the same add and remove rules, with field llistaBegudes5CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs> LlistaBegudes5Completed {
             add {
-                this.z = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs>)(System.Delegate.Combine(this.z, value)));
+                this.llistaBegudes5CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs>)(System.Delegate.Combine(this.llistaBegudes5CompletedHandler, value)));
             }
             remove {
-                this.z = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs>)(System.Delegate.Remove(this.z, value)));
+                this.llistaBegudes5CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs>)(System.Delegate.Remove(this.llistaBegudes5CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field aa.
+        /// This follows the same add and remove rules, with field llistaPrimers6CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs> LlistaPrimers6Completed {
             add {
-                this.aa = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs>)(System.Delegate.Combine(this.aa, value)));
+                this.llistaPrimers6CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs>)(System.Delegate.Combine(this.llistaPrimers6CompletedHandler, value)));
             }
             remove {
-                this.aa = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs>)(System.Delegate.Remove(this.aa, value)));
+                this.llistaPrimers6CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs>)(System.Delegate.Remove(this.llistaPrimers6CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field ab.
+        /// This follows the same add and remove rules, with field llistaSegons6CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs> LlistaSegons6Completed {
             add {
-                this.ab = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs>)(System.Delegate.Combine(this.ab, value)));
+                this.llistaSegons6CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs>)(System.Delegate.Combine(this.llistaSegons6CompletedHandler, value)));
             }
             remove {
-                this.ab = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs>)(System.Delegate.Remove(this.ab, value)));
+                this.llistaSegons6CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs>)(System.Delegate.Remove(this.llistaSegons6CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field ac.
+        /// This follows the same add and remove rules, with field llistaPostres6CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs> LlistaPostres6Completed {
             add {
-                this.ac = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs>)(System.Delegate.Combine(this.ac, value)));
+                this.llistaPostres6CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs>)(System.Delegate.Combine(this.llistaPostres6CompletedHandler, value)));
             }
             remove {
-                this.ac = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs>)(System.Delegate.Remove(this.ac, value)));
+                this.llistaPostres6CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs>)(System.Delegate.Remove(this.llistaPostres6CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field ad.
+        /// This follows the same add and remove rules, with field llistaBegudes6CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs> LlistaBegudes6Completed {
             add {
-                this.ad = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs>)(System.Delegate.Combine(this.ad, value)));
+                this.llistaBegudes6CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs>)(System.Delegate.Combine(this.llistaBegudes6CompletedHandler, value)));
             }
             remove {
-                this.ad = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs>)(System.Delegate.Remove(this.ad, value)));
+                this.llistaBegudes6CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs>)(System.Delegate.Remove(this.llistaBegudes6CompletedHandler, value)));
             }
         }
         
         /// <summary>
-        /// This follows the same add and remove rules, with field ae.
+        /// This follows the same add and remove rules, with field llistaPrimers7CompletedHandler.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs> LlistaPrimers7Completed {
             add {
-                this.ae = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs>)(System.Delegate.Combine(this.ae, value)));
+                this.llistaPrimers7CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs>)(System.Delegate.Combine(this.llistaPrimers7CompletedHandler, value)));
             }
             remove {
-                this.ae = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs>)(System.Delegate.Remove(this.ae, value)));
+                this.llistaPrimers7CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs>)(System.Delegate.Remove(this.llistaPrimers7CompletedHandler, value)));
             }
         }
 
         /// <summary>
-        /// This follows the same add and remove rules, with field af. Each EventArgs type is
-        /// distinct per list and menu, so a handler written for one completion cannot be attached
-        /// to another without a compile error.
+        /// This follows the same add and remove rules, with field llistaSegons7CompletedHandler.
+        /// Each EventArgs type is distinct per list and menu, so a handler written for one
+        /// completion cannot be attached to another without a compile error.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs> LlistaSegons7Completed {
             add {
-                this.af = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs>)(System.Delegate.Combine(this.af, value)));
+                this.llistaSegons7CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs>)(System.Delegate.Combine(this.llistaSegons7CompletedHandler, value)));
             }
             remove {
-                this.af = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs>)(System.Delegate.Remove(this.af, value)));
+                this.llistaSegons7CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs>)(System.Delegate.Remove(this.llistaSegons7CompletedHandler, value)));
             }
         }
     }

@@ -3,35 +3,35 @@ namespace Mòdul_Mòbil.ServiceReference {
 
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> be;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> tancarComandaCompletedHandler;
         
-        private System.EventHandler<LlistaComandesTaulaCompletedEventArgs> bf;
+        private System.EventHandler<LlistaComandesTaulaCompletedEventArgs> llistaComandesTaulaCompletedHandler;
         
-        private System.EventHandler<GetComandaCompletedEventArgs> bg;
+        private System.EventHandler<GetComandaCompletedEventArgs> getComandaCompletedHandler;
         
-        private System.EventHandler<LlistaPrimersDiaCompletedEventArgs> bh;
+        private System.EventHandler<LlistaPrimersDiaCompletedEventArgs> llistaPrimersDiaCompletedHandler;
         
-        private System.EventHandler<LlistaSegonsDiaCompletedEventArgs> bi;
+        private System.EventHandler<LlistaSegonsDiaCompletedEventArgs> llistaSegonsDiaCompletedHandler;
         
-        private System.EventHandler<LlistaPostresDiaCompletedEventArgs> bj;
+        private System.EventHandler<LlistaPostresDiaCompletedEventArgs> llistaPostresDiaCompletedHandler;
         
-        private System.EventHandler<LlistaBegudesDiaCompletedEventArgs> bk;
+        private System.EventHandler<LlistaBegudesDiaCompletedEventArgs> llistaBegudesDiaCompletedHandler;
         
-        private System.EventHandler<LlistaPrimers1CompletedEventArgs> bl;
+        private System.EventHandler<LlistaPrimers1CompletedEventArgs> llistaPrimers1CompletedHandler;
         
-        private System.EventHandler<LlistaSegons1CompletedEventArgs> bm;
+        private System.EventHandler<LlistaSegons1CompletedEventArgs> llistaSegons1CompletedHandler;
         
-        private System.EventHandler<LlistaPostres1CompletedEventArgs> bn;
+        private System.EventHandler<LlistaPostres1CompletedEventArgs> llistaPostres1CompletedHandler;
         
-        private System.EventHandler<LlistaBegudes1CompletedEventArgs> bo;
+        private System.EventHandler<LlistaBegudes1CompletedEventArgs> llistaBegudes1CompletedHandler;
         
-        private System.EventHandler<LlistaPrimers2CompletedEventArgs> bp;
+        private System.EventHandler<LlistaPrimers2CompletedEventArgs> llistaPrimers2CompletedHandler;
         
-        private System.EventHandler<LlistaSegons2CompletedEventArgs> bq;
+        private System.EventHandler<LlistaSegons2CompletedEventArgs> llistaSegons2CompletedHandler;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> br;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> openCompletedHandler;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bs;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> closeCompletedHandler;
         
         /// <summary>
         /// Adding and removing go straight to the field through delegate combine and remove.
@@ -40,118 +40,118 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TancarComandaCompleted {
             add {
-                this.be += value;
+                this.tancarComandaCompletedHandler += value;
             }
             remove {
-                this.be -= value;
+                this.tancarComandaCompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<LlistaComandesTaulaCompletedEventArgs> LlistaComandesTaulaCompleted {
             add {
-                this.bf += value;
+                this.llistaComandesTaulaCompletedHandler += value;
             }
             remove {
-                this.bf -= value;
+                this.llistaComandesTaulaCompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<GetComandaCompletedEventArgs> GetComandaCompleted {
             add {
-                this.bg += value;
+                this.getComandaCompletedHandler += value;
             }
             remove {
-                this.bg -= value;
+                this.getComandaCompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<LlistaPrimersDiaCompletedEventArgs> LlistaPrimersDiaCompleted {
             add {
-                this.bh += value;
+                this.llistaPrimersDiaCompletedHandler += value;
             }
             remove {
-                this.bh -= value;
+                this.llistaPrimersDiaCompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<LlistaSegonsDiaCompletedEventArgs> LlistaSegonsDiaCompleted {
             add {
-                this.bi += value;
+                this.llistaSegonsDiaCompletedHandler += value;
             }
             remove {
-                this.bi -= value;
+                this.llistaSegonsDiaCompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<LlistaPostresDiaCompletedEventArgs> LlistaPostresDiaCompleted {
             add {
-                this.bj += value;
+                this.llistaPostresDiaCompletedHandler += value;
             }
             remove {
-                this.bj -= value;
+                this.llistaPostresDiaCompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<LlistaBegudesDiaCompletedEventArgs> LlistaBegudesDiaCompleted {
             add {
-                this.bk += value;
+                this.llistaBegudesDiaCompletedHandler += value;
             }
             remove {
-                this.bk -= value;
+                this.llistaBegudesDiaCompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<LlistaPrimers1CompletedEventArgs> LlistaPrimers1Completed {
             add {
-                this.bl += value;
+                this.llistaPrimers1CompletedHandler += value;
             }
             remove {
-                this.bl -= value;
+                this.llistaPrimers1CompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<LlistaSegons1CompletedEventArgs> LlistaSegons1Completed {
             add {
-                this.bm += value;
+                this.llistaSegons1CompletedHandler += value;
             }
             remove {
-                this.bm -= value;
+                this.llistaSegons1CompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<LlistaPostres1CompletedEventArgs> LlistaPostres1Completed {
             add {
-                this.bn += value;
+                this.llistaPostres1CompletedHandler += value;
             }
             remove {
-                this.bn -= value;
+                this.llistaPostres1CompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<LlistaBegudes1CompletedEventArgs> LlistaBegudes1Completed {
             add {
-                this.bo += value;
+                this.llistaBegudes1CompletedHandler += value;
             }
             remove {
-                this.bo -= value;
+                this.llistaBegudes1CompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<LlistaPrimers2CompletedEventArgs> LlistaPrimers2Completed {
             add {
-                this.bp += value;
+                this.llistaPrimers2CompletedHandler += value;
             }
             remove {
-                this.bp -= value;
+                this.llistaPrimers2CompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<LlistaSegons2CompletedEventArgs> LlistaSegons2Completed {
             add {
-                this.bq += value;
+                this.llistaSegons2CompletedHandler += value;
             }
             remove {
-                this.bq -= value;
+                this.llistaSegons2CompletedHandler -= value;
             }
         }
         
@@ -161,19 +161,19 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted {
             add {
-                this.br += value;
+                this.openCompletedHandler += value;
             }
             remove {
-                this.br -= value;
+                this.openCompletedHandler -= value;
             }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted {
             add {
-                this.bs += value;
+                this.closeCompletedHandler += value;
             }
             remove {
-                this.bs -= value;
+                this.closeCompletedHandler -= value;
             }
         }
         
@@ -379,9 +379,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// Same rule as OnLlistaPostres9Completed: nothing is raised while this field is null.
         /// </summary>
         private void OnLlistaSegons10Completed(object state) {
-            if ((this.j != null)) {
+            if ((this.llistaSegons10CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.j(this, new LlistaSegons10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaSegons10CompletedHandler(this, new LlistaSegons10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -73,11 +73,11 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// through InvokeAsync.
         /// </summary>
         private void OnLlistaPostres10Completed(object state) {
-            if ((this.k != null)) {
+            if ((this.llistaPostres10CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
                 // Copies Results, Error, Cancelled and UserState into the typed args. When the
                 // call failed, Error is set and Results is null.
-                this.k(this, new LlistaPostres10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPostres10CompletedHandler(this, new LlistaPostres10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -143,9 +143,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaBegudes10Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaBegudes10Completed(object state) {
-            if ((this.l != null)) {
+            if ((this.llistaBegudes10CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.l(this, new LlistaBegudes10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaBegudes10CompletedHandler(this, new LlistaBegudes10CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaPostres2Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaPostres2Completed(object state) {
-            if ((this.m != null)) {
+            if ((this.llistaPostres2CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.m(this, new LlistaPostres2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPostres2CompletedHandler(this, new LlistaPostres2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -267,9 +267,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaBegudes2Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaBegudes2Completed(object state) {
-            if ((this.n != null)) {
+            if ((this.llistaBegudes2CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.n(this, new LlistaBegudes2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaBegudes2CompletedHandler(this, new LlistaBegudes2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -329,9 +329,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaPrimers3Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaPrimers3Completed(object state) {
-            if ((this.o != null)) {
+            if ((this.llistaPrimers3CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.o(this, new LlistaPrimers3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPrimers3CompletedHandler(this, new LlistaPrimers3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaSegons3Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaSegons3Completed(object state) {
-            if ((this.p != null)) {
+            if ((this.llistaSegons3CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.p(this, new LlistaSegons3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaSegons3CompletedHandler(this, new LlistaSegons3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaPostres3Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaPostres3Completed(object state) {
-            if ((this.q != null)) {
+            if ((this.llistaPostres3CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.q(this, new LlistaPostres3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPostres3CompletedHandler(this, new LlistaPostres3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaBegudes3Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaBegudes3Completed(object state) {
-            if ((this.r != null)) {
+            if ((this.llistaBegudes3CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.r(this, new LlistaBegudes3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaBegudes3CompletedHandler(this, new LlistaBegudes3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -577,9 +577,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaPrimers4Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaPrimers4Completed(object state) {
-            if ((this.s != null)) {
+            if ((this.llistaPrimers4CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.s(this, new LlistaPrimers4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPrimers4CompletedHandler(this, new LlistaPrimers4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -639,9 +639,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaSegons4Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaSegons4Completed(object state) {
-            if ((this.t != null)) {
+            if ((this.llistaSegons4CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.t(this, new LlistaSegons4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaSegons4CompletedHandler(this, new LlistaSegons4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -701,9 +701,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// With no subscriber to LlistaPostres4Completed the reply and any error are dropped.
         /// </summary>
         private void OnLlistaPostres4Completed(object state) {
-            if ((this.u != null)) {
+            if ((this.llistaPostres4CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.u(this, new LlistaPostres4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPostres4CompletedHandler(this, new LlistaPostres4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

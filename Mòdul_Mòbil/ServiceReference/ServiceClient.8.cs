@@ -66,13 +66,13 @@ namespace Mòdul_Mòbil.ServiceReference {
             // If no handler is attached, the outcome is dropped, including any error. A caller
             // that needs to know whether the order was closed must subscribe before calling
             // TancarComandaAsync.
-            if ((this.be != null)) {
+            if ((this.tancarComandaCompletedHandler != null)) {
                 // The state is cast to InvokeAsyncCompletedEventArgs, which is what InvokeAsync
                 // posts to this callback. This delegate is registered nowhere else.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Error, Cancelled and UserState are copied across unchanged. A handler has to
                 // check Error before assuming the order was closed.
-                this.be(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.tancarComandaCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -133,11 +133,11 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaComandesTaulaCompleted(object state) {
             // Without a subscriber, the list and any error are discarded.
-            if ((this.bf != null)) {
+            if ((this.llistaComandesTaulaCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is null when the call failed, so handlers should read the result only
                 // after checking Error.
-                this.bf(this, new LlistaComandesTaulaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaComandesTaulaCompletedHandler(this, new LlistaComandesTaulaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -193,10 +193,10 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnGetComandaCompleted(object state) {
             // No subscriber means the fetched order and any error are dropped.
-            if ((this.bg != null)) {
+            if ((this.getComandaCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is only meaningful when Error is null.
-                this.bg(this, new GetComandaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getComandaCompletedHandler(this, new GetComandaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -248,9 +248,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaPrimersDiaCompleted(object state) {
             // Without a subscriber, the list and any error are discarded.
-            if ((this.bh != null)) {
+            if ((this.llistaPrimersDiaCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bh(this, new LlistaPrimersDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPrimersDiaCompletedHandler(this, new LlistaPrimersDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -298,9 +298,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaSegonsDiaCompleted(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.bi != null)) {
+            if ((this.llistaSegonsDiaCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bi(this, new LlistaSegonsDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaSegonsDiaCompletedHandler(this, new LlistaSegonsDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -345,9 +345,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaPostresDiaCompleted(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.bj != null)) {
+            if ((this.llistaPostresDiaCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bj(this, new LlistaPostresDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPostresDiaCompletedHandler(this, new LlistaPostresDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -392,9 +392,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaBegudesDiaCompleted(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.bk != null)) {
+            if ((this.llistaBegudesDiaCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bk(this, new LlistaBegudesDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaBegudesDiaCompletedHandler(this, new LlistaBegudesDiaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -439,9 +439,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaPrimers1Completed(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.bl != null)) {
+            if ((this.llistaPrimers1CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bl(this, new LlistaPrimers1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPrimers1CompletedHandler(this, new LlistaPrimers1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -486,9 +486,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaSegons1Completed(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.bm != null)) {
+            if ((this.llistaSegons1CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bm(this, new LlistaSegons1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaSegons1CompletedHandler(this, new LlistaSegons1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -533,9 +533,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaPostres1Completed(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.bn != null)) {
+            if ((this.llistaPostres1CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bn(this, new LlistaPostres1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPostres1CompletedHandler(this, new LlistaPostres1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -580,9 +580,9 @@ namespace Mòdul_Mòbil.ServiceReference {
 
         private void OnLlistaBegudes1Completed(object state) {
             // No subscriber means the result and any error are lost.
-            if ((this.bo != null)) {
+            if ((this.llistaBegudes1CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bo(this, new LlistaBegudes1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaBegudes1CompletedHandler(this, new LlistaBegudes1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -77,13 +77,13 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// are dropped silently. Subscribe before starting the call.
         /// </summary>
         private void OnLlistaPrimers2Completed(object state) {
-            if ((this.bp != null)) {
+            if ((this.llistaPrimers2CompletedHandler != null)) {
                 // state is always the InvokeAsyncCompletedEventArgs that InvokeAsync posts, so the
                 // cast holds for callbacks queued by LlistaPrimers2Async.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is null when the call failed or was cancelled. Check e.Error before
                 // reading the result from the event args.
-                this.bp(this, new LlistaPrimers2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaPrimers2CompletedHandler(this, new LlistaPrimers2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// Handlers attached after the call completes never see this result.
         /// </summary>
         private void OnLlistaSegons2Completed(object state) {
-            if ((this.bq != null)) {
+            if ((this.llistaSegons2CompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bq(this, new LlistaSegons2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.llistaSegons2CompletedHandler(this, new LlistaSegons2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -189,9 +189,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// The open event uses plain AsyncCompletedEventArgs because there is no result to carry.
         /// </summary>
         private void OnOpenCompleted(object state) {
-            if ((this.br != null)) {
+            if ((this.openCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.br(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.openCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -239,9 +239,9 @@ namespace Mòdul_Mòbil.ServiceReference {
         /// cannot start new operations, and a new ServiceClient is needed.
         /// </summary>
         private void OnCloseCompleted(object state) {
-            if ((this.bs != null)) {
+            if ((this.closeCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.bs(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.closeCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
