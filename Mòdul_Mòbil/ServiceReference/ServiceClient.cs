@@ -1,5 +1,7 @@
 namespace Mòdul_Mòbil.ServiceReference {
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ServiceClient : System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>, Mòdul_Mòbil.ServiceReference.IService {
 
         private BeginOperationDelegate onBeginLlistaPostres9Delegate;
@@ -425,11 +427,135 @@ namespace Mòdul_Mòbil.ServiceReference {
                 }
             }
         }
-
-        public event System.EventHandler<LlistaPostres9CompletedEventArgs> LlistaPostres9Completed;
-
-        public event System.EventHandler<LlistaBegudes9CompletedEventArgs> LlistaBegudes9Completed;
-
-        public event System.EventHandler<LlistaPrimers10CompletedEventArgs> LlistaPrimers10Completed;
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult Mòdul_Mòbil.ServiceReference.IService.BeginGetData(int value, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetData(value, callback, asyncState);
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        string Mòdul_Mòbil.ServiceReference.IService.EndGetData(System.IAsyncResult result) {
+            return base.Channel.EndGetData(result);
+        }
+        
+        /// <summary>
+        /// Unlike the list calls, this operation has an input: inValues[0] must be the int packed
+        /// by GetDataAsync, and the cast unboxes it, so any other type or a missing element would
+        /// throw here.
+        /// </summary>
+        private System.IAsyncResult OnBeginGetData(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            int value = ((int)(inValues[0]));
+            return ((Mòdul_Mòbil.ServiceReference.IService)(this)).BeginGetData(value, callback, asyncState);
+        }
+        
+        /// <summary>
+        /// The string reply becomes slot 0 of the result array for GetDataCompletedEventArgs.
+        /// </summary>
+        private object[] OnEndGetData(System.IAsyncResult result) {
+            string retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndGetData(result);
+            object[] objArray = new object[1];
+            objArray[0] = retVal;
+            return objArray;
+        }
+        
+        /// <summary>
+        /// Passes the string result, error and cancel flag to GetDataCompleted subscribers.
+        /// </summary>
+        private void OnGetDataCompleted(object state) {
+            if ((this.GetDataCompleted != null)) {
+                System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetDataCompleted(this, new GetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetDataAsync(int value) {
+            this.GetDataAsync(value, null);
+        }
+        
+        /// <summary>
+        /// Caches the delegates, then boxes value into a one-element array; its position must match
+        /// the read in OnBeginGetData.
+        /// </summary>
+        public void GetDataAsync(int value, object userState) {
+            if ((this.onBeginGetDataDelegate == null)) {
+                this.onBeginGetDataDelegate = new BeginOperationDelegate(this.OnBeginGetData);
+            }
+            if ((this.onEndGetDataDelegate == null)) {
+                this.onEndGetDataDelegate = new EndOperationDelegate(this.OnEndGetData);
+            }
+            if ((this.onGetDataCompletedDelegate == null)) {
+                this.onGetDataCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetDataCompleted);
+            }
+            // The array order here is the contract with OnBeginGetData, which reads index 0.
+            base.InvokeAsync(this.onBeginGetDataDelegate, new object[] {
+                        value}, this.onEndGetDataDelegate, this.onGetDataCompletedDelegate, userState);
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult Mòdul_Mòbil.ServiceReference.IService.BeginValidarAcces(string user, string password, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginValidarAcces(user, password, callback, asyncState);
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool Mòdul_Mòbil.ServiceReference.IService.EndValidarAcces(System.IAsyncResult result) {
+            return base.Channel.EndValidarAcces(result);
+        }
+        
+        /// <summary>
+        /// Reads the login pair back by position: user at index 0 and password at index 1, matching
+        /// the order ValidarAccesAsync packs them in; swapping either side would send the values in
+        /// the wrong parameters.
+        /// </summary>
+        private System.IAsyncResult OnBeginValidarAcces(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string user = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            return ((Mòdul_Mòbil.ServiceReference.IService)(this)).BeginValidarAcces(user, password, callback, asyncState);
+        }
+        
+        /// <summary>
+        /// The bool answer is boxed into slot 0 for ValidarAccesCompletedEventArgs.
+        /// </summary>
+        private object[] OnEndValidarAcces(System.IAsyncResult result) {
+            bool retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndValidarAcces(result);
+            object[] objArray = new object[1];
+            objArray[0] = retVal;
+            return objArray;
+        }
+        
+        /// <summary>
+        /// The login outcome reaches the caller only through ValidarAccesCompleted; with Error set,
+        /// the result should not be read as a denial.
+        /// </summary>
+        private void OnValidarAccesCompleted(object state) {
+            if ((this.ValidarAccesCompleted != null)) {
+                System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.ValidarAccesCompleted(this, new ValidarAccesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void ValidarAccesAsync(string user, string password) {
+            this.ValidarAccesAsync(user, password, null);
+        }
+        
+        /// <summary>
+        /// Lazily creates the delegates, then packs user and password into the input array in that
+        /// fixed order.
+        /// </summary>
+        public void ValidarAccesAsync(string user, string password, object userState) {
+            if ((this.onBeginValidarAccesDelegate == null)) {
+                this.onBeginValidarAccesDelegate = new BeginOperationDelegate(this.OnBeginValidarAcces);
+            }
+            if ((this.onEndValidarAccesDelegate == null)) {
+                this.onEndValidarAccesDelegate = new EndOperationDelegate(this.OnEndValidarAcces);
+            }
+            if ((this.onValidarAccesCompletedDelegate == null)) {
+                this.onValidarAccesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnValidarAccesCompleted);
+            }
+            // Order must be user first, password second, as OnBeginValidarAcces reads them by
+            // index.
+            base.InvokeAsync(this.onBeginValidarAccesDelegate, new object[] {
+                        user,
+                        password}, this.onEndValidarAccesDelegate, this.onValidarAccesCompletedDelegate, userState);
+        }
     }
 }

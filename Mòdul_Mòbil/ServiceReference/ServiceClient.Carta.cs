@@ -1,8 +1,111 @@
 namespace Mòdul_Mòbil.ServiceReference {
     
     
-    public partial class ServiceClient : System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>, Mòdul_Mòbil.ServiceReference.IService {
+    public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
+        /// <summary>
+        /// This drinks operation returns Consumicions items rather than Consumicio_Seccio_Menu, so
+        /// its handlers use a different element type from the numbered list calls.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult Mòdul_Mòbil.ServiceReference.IService.BeginLlistaBegudes(System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLlistaBegudes(callback, asyncState);
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> Mòdul_Mòbil.ServiceReference.IService.EndLlistaBegudes(System.IAsyncResult result) {
+            return base.Channel.EndLlistaBegudes(result);
+        }
+        
+        private System.IAsyncResult OnBeginLlistaBegudes(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return ((Mòdul_Mòbil.ServiceReference.IService)(this)).BeginLlistaBegudes(callback, asyncState);
+        }
+        
+        /// <summary>
+        /// Boxes the Consumicions collection into slot 0 of the result array.
+        /// </summary>
+        private object[] OnEndLlistaBegudes(System.IAsyncResult result) {
+            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaBegudes(result);
+            object[] objArray = new object[1];
+            objArray[0] = retVal;
+            return objArray;
+        }
+        
+        /// <summary>
+        /// Raises LlistaBegudesCompleted only when a handler is attached.
+        /// </summary>
+        private void OnLlistaBegudesCompleted(object state) {
+            if ((this.LlistaBegudesCompleted != null)) {
+                System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.LlistaBegudesCompleted(this, new LlistaBegudesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void LlistaBegudesAsync() {
+            this.LlistaBegudesAsync(null);
+        }
+        
+        /// <summary>
+        /// Same lazy delegate caching; no parameters, so the input array is null.
+        /// </summary>
+        public void LlistaBegudesAsync(object userState) {
+            if ((this.onBeginLlistaBegudesDelegate == null)) {
+                this.onBeginLlistaBegudesDelegate = new BeginOperationDelegate(this.OnBeginLlistaBegudes);
+            }
+            if ((this.onEndLlistaBegudesDelegate == null)) {
+                this.onEndLlistaBegudesDelegate = new EndOperationDelegate(this.OnEndLlistaBegudes);
+            }
+            if ((this.onLlistaBegudesCompletedDelegate == null)) {
+                this.onLlistaBegudesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLlistaBegudesCompleted);
+            }
+            base.InvokeAsync(this.onBeginLlistaBegudesDelegate, null, this.onEndLlistaBegudesDelegate, this.onLlistaBegudesCompletedDelegate, userState);
+        }
+        
+        /// <summary>
+        /// The infusions call also returns Consumicions items.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult Mòdul_Mòbil.ServiceReference.IService.BeginLlistaInfusions(System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLlistaInfusions(callback, asyncState);
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> Mòdul_Mòbil.ServiceReference.IService.EndLlistaInfusions(System.IAsyncResult result) {
+            return base.Channel.EndLlistaInfusions(result);
+        }
+        
+        private System.IAsyncResult OnBeginLlistaInfusions(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return ((Mòdul_Mòbil.ServiceReference.IService)(this)).BeginLlistaInfusions(callback, asyncState);
+        }
+        
+        /// <summary>
+        /// Infusions collection is stored at index 0 for LlistaInfusionsCompletedEventArgs.
+        /// </summary>
+        private object[] OnEndLlistaInfusions(System.IAsyncResult result) {
+            System.Collections.ObjectModel.ObservableCollection<Mòdul_Mòbil.ServiceReference.Consumicions> retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndLlistaInfusions(result);
+            object[] objArray = new object[1];
+            objArray[0] = retVal;
+            return objArray;
+        }
+        
+        /// <summary>
+        /// Passes results and any error to LlistaInfusionsCompleted subscribers; without one, the
+        /// reply is dropped.
+        /// </summary>
+        private void OnLlistaInfusionsCompleted(object state) {
+            if ((this.LlistaInfusionsCompleted != null)) {
+                System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs)(state));
+                this.LlistaInfusionsCompleted(this, new LlistaInfusionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// Starts the infusions call with a null user state.
+        /// </summary>
+        public void LlistaInfusionsAsync() {
+            this.LlistaInfusionsAsync(null);
+        }
+
         public void LlistaInfusionsAsync(object userState) {
             if ((this.onBeginLlistaInfusionsDelegate == null)) {
                 this.onBeginLlistaInfusionsDelegate = new System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.BeginOperationDelegate(this.OnBeginLlistaInfusions);
@@ -278,228 +381,6 @@ namespace Mòdul_Mòbil.ServiceReference {
                 this.onLlistaEntrantsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLlistaEntrantsCompleted);
             }
             base.InvokeAsync(this.onBeginLlistaEntrantsDelegate, null, this.onEndLlistaEntrantsDelegate, this.onLlistaEntrantsCompletedDelegate, userState);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Mòdul_Mòbil.ServiceReference.IService.BeginGuardarComanda(int taula, int comensals, int cambrer, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginGuardarComanda(taula, comensals, cambrer, callback, asyncState);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void Mòdul_Mòbil.ServiceReference.IService.EndGuardarComanda(System.IAsyncResult result) {
-            base.Channel.EndGuardarComanda(result);
-        }
-        
-        private System.IAsyncResult OnBeginGuardarComanda(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int taula = ((int)(inValues[0]));
-            int comensals = ((int)(inValues[1]));
-            int cambrer = ((int)(inValues[2]));
-            return ((Mòdul_Mòbil.ServiceReference.IService)(this)).BeginGuardarComanda(taula, comensals, cambrer, callback, asyncState);
-        }
-        
-        private object[] OnEndGuardarComanda(System.IAsyncResult result) {
-            ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndGuardarComanda(result);
-            return null;
-        }
-        
-        private void OnGuardarComandaCompleted(object state) {
-            if ((this.GuardarComandaCompleted != null)) {
-                System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GuardarComandaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
-            }
-        }
-        
-        public void GuardarComandaAsync(int taula, int comensals, int cambrer) {
-            this.GuardarComandaAsync(taula, comensals, cambrer, null);
-        }
-        
-        public void GuardarComandaAsync(int taula, int comensals, int cambrer, object userState) {
-            if ((this.onBeginGuardarComandaDelegate == null)) {
-                this.onBeginGuardarComandaDelegate = new System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.BeginOperationDelegate(this.OnBeginGuardarComanda);
-            }
-            if ((this.onEndGuardarComandaDelegate == null)) {
-                this.onEndGuardarComandaDelegate = new System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.EndOperationDelegate(this.OnEndGuardarComanda);
-            }
-            if ((this.onGuardarComandaCompletedDelegate == null)) {
-                this.onGuardarComandaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGuardarComandaCompleted);
-            }
-            base.InvokeAsync(this.onBeginGuardarComandaDelegate, new object[] {
-                        taula,
-                        comensals,
-                        cambrer}, this.onEndGuardarComandaDelegate, this.onGuardarComandaCompletedDelegate, userState);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Mòdul_Mòbil.ServiceReference.IService.BeginGuardarConsumicioComanda(int taula, string consumicio, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginGuardarConsumicioComanda(taula, consumicio, callback, asyncState);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void Mòdul_Mòbil.ServiceReference.IService.EndGuardarConsumicioComanda(System.IAsyncResult result) {
-            base.Channel.EndGuardarConsumicioComanda(result);
-        }
-        
-        private System.IAsyncResult OnBeginGuardarConsumicioComanda(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int taula = ((int)(inValues[0]));
-            string consumicio = ((string)(inValues[1]));
-            return ((Mòdul_Mòbil.ServiceReference.IService)(this)).BeginGuardarConsumicioComanda(taula, consumicio, callback, asyncState);
-        }
-        
-        private object[] OnEndGuardarConsumicioComanda(System.IAsyncResult result) {
-            ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndGuardarConsumicioComanda(result);
-            return null;
-        }
-        
-        private void OnGuardarConsumicioComandaCompleted(object state) {
-            if ((this.GuardarConsumicioComandaCompleted != null)) {
-                System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GuardarConsumicioComandaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
-            }
-        }
-        
-        public void GuardarConsumicioComandaAsync(int taula, string consumicio) {
-            this.GuardarConsumicioComandaAsync(taula, consumicio, null);
-        }
-        
-        public void GuardarConsumicioComandaAsync(int taula, string consumicio, object userState) {
-            if ((this.onBeginGuardarConsumicioComandaDelegate == null)) {
-                this.onBeginGuardarConsumicioComandaDelegate = new System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.BeginOperationDelegate(this.OnBeginGuardarConsumicioComanda);
-            }
-            if ((this.onEndGuardarConsumicioComandaDelegate == null)) {
-                this.onEndGuardarConsumicioComandaDelegate = new System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.EndOperationDelegate(this.OnEndGuardarConsumicioComanda);
-            }
-            if ((this.onGuardarConsumicioComandaCompletedDelegate == null)) {
-                this.onGuardarConsumicioComandaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGuardarConsumicioComandaCompleted);
-            }
-            base.InvokeAsync(this.onBeginGuardarConsumicioComandaDelegate, new object[] {
-                        taula,
-                        consumicio}, this.onEndGuardarConsumicioComandaDelegate, this.onGuardarConsumicioComandaCompletedDelegate, userState);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Mòdul_Mòbil.ServiceReference.IService.BeginEsborrarConsumicioComanda(int taula, string consumicio, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginEsborrarConsumicioComanda(taula, consumicio, callback, asyncState);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void Mòdul_Mòbil.ServiceReference.IService.EndEsborrarConsumicioComanda(System.IAsyncResult result) {
-            base.Channel.EndEsborrarConsumicioComanda(result);
-        }
-        
-        private System.IAsyncResult OnBeginEsborrarConsumicioComanda(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int taula = ((int)(inValues[0]));
-            string consumicio = ((string)(inValues[1]));
-            return ((Mòdul_Mòbil.ServiceReference.IService)(this)).BeginEsborrarConsumicioComanda(taula, consumicio, callback, asyncState);
-        }
-        
-        private object[] OnEndEsborrarConsumicioComanda(System.IAsyncResult result) {
-            ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndEsborrarConsumicioComanda(result);
-            return null;
-        }
-        
-        private void OnEsborrarConsumicioComandaCompleted(object state) {
-            if ((this.EsborrarConsumicioComandaCompleted != null)) {
-                System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.EsborrarConsumicioComandaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
-            }
-        }
-        
-        public void EsborrarConsumicioComandaAsync(int taula, string consumicio) {
-            this.EsborrarConsumicioComandaAsync(taula, consumicio, null);
-        }
-        
-        public void EsborrarConsumicioComandaAsync(int taula, string consumicio, object userState) {
-            if ((this.onBeginEsborrarConsumicioComandaDelegate == null)) {
-                this.onBeginEsborrarConsumicioComandaDelegate = new System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.BeginOperationDelegate(this.OnBeginEsborrarConsumicioComanda);
-            }
-            if ((this.onEndEsborrarConsumicioComandaDelegate == null)) {
-                this.onEndEsborrarConsumicioComandaDelegate = new System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.EndOperationDelegate(this.OnEndEsborrarConsumicioComanda);
-            }
-            if ((this.onEsborrarConsumicioComandaCompletedDelegate == null)) {
-                this.onEsborrarConsumicioComandaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnEsborrarConsumicioComandaCompleted);
-            }
-            base.InvokeAsync(this.onBeginEsborrarConsumicioComandaDelegate, new object[] {
-                        taula,
-                        consumicio}, this.onEndEsborrarConsumicioComandaDelegate, this.onEsborrarConsumicioComandaCompletedDelegate, userState);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Mòdul_Mòbil.ServiceReference.IService.BeginServirConsumicioComanda(int taula, string consumicio, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginServirConsumicioComanda(taula, consumicio, callback, asyncState);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void Mòdul_Mòbil.ServiceReference.IService.EndServirConsumicioComanda(System.IAsyncResult result) {
-            base.Channel.EndServirConsumicioComanda(result);
-        }
-        
-        private System.IAsyncResult OnBeginServirConsumicioComanda(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int taula = ((int)(inValues[0]));
-            string consumicio = ((string)(inValues[1]));
-            return ((Mòdul_Mòbil.ServiceReference.IService)(this)).BeginServirConsumicioComanda(taula, consumicio, callback, asyncState);
-        }
-        
-        private object[] OnEndServirConsumicioComanda(System.IAsyncResult result) {
-            ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndServirConsumicioComanda(result);
-            return null;
-        }
-        
-        private void OnServirConsumicioComandaCompleted(object state) {
-            if ((this.ServirConsumicioComandaCompleted != null)) {
-                System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ServirConsumicioComandaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
-            }
-        }
-        
-        public void ServirConsumicioComandaAsync(int taula, string consumicio) {
-            this.ServirConsumicioComandaAsync(taula, consumicio, null);
-        }
-        
-        public void ServirConsumicioComandaAsync(int taula, string consumicio, object userState) {
-            if ((this.onBeginServirConsumicioComandaDelegate == null)) {
-                this.onBeginServirConsumicioComandaDelegate = new System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.BeginOperationDelegate(this.OnBeginServirConsumicioComanda);
-            }
-            if ((this.onEndServirConsumicioComandaDelegate == null)) {
-                this.onEndServirConsumicioComandaDelegate = new System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.EndOperationDelegate(this.OnEndServirConsumicioComanda);
-            }
-            if ((this.onServirConsumicioComandaCompletedDelegate == null)) {
-                this.onServirConsumicioComandaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnServirConsumicioComandaCompleted);
-            }
-            base.InvokeAsync(this.onBeginServirConsumicioComandaDelegate, new object[] {
-                        taula,
-                        consumicio}, this.onEndServirConsumicioComandaDelegate, this.onServirConsumicioComandaCompletedDelegate, userState);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult Mòdul_Mòbil.ServiceReference.IService.BeginConsultarTaula(int taula, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginConsultarTaula(taula, callback, asyncState);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool Mòdul_Mòbil.ServiceReference.IService.EndConsultarTaula(System.IAsyncResult result) {
-            return base.Channel.EndConsultarTaula(result);
-        }
-        
-        private System.IAsyncResult OnBeginConsultarTaula(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int taula = ((int)(inValues[0]));
-            return ((Mòdul_Mòbil.ServiceReference.IService)(this)).BeginConsultarTaula(taula, callback, asyncState);
-        }
-        
-        private object[] OnEndConsultarTaula(System.IAsyncResult result) {
-            bool retVal = ((Mòdul_Mòbil.ServiceReference.IService)(this)).EndConsultarTaula(result);
-            return new object[] {
-                    retVal};
-        }
-        
-        private void OnConsultarTaulaCompleted(object state) {
-            if ((this.ConsultarTaulaCompleted != null)) {
-                System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ConsultarTaulaCompleted(this, new ConsultarTaulaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
-        
-        public void ConsultarTaulaAsync(int taula) {
-            this.ConsultarTaulaAsync(taula, null);
         }
     }
 }

@@ -1,6 +1,15 @@
 namespace Mòdul_Mòbil.ServiceReference {
-    public partial class ServiceClient : System.ServiceModel.ClientBase<Mòdul_Mòbil.ServiceReference.IService>, Mòdul_Mòbil.ServiceReference.IService {
-        
+    using System;
+    
+    
+    public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
+
+        public event System.EventHandler<LlistaPostres9CompletedEventArgs> LlistaPostres9Completed;
+
+        public event System.EventHandler<LlistaBegudes9CompletedEventArgs> LlistaBegudes9Completed;
+
+        public event System.EventHandler<LlistaPrimers10CompletedEventArgs> LlistaPrimers10Completed;
+
         private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs> llistaSegons10CompletedHandler;
         
         private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs> llistaPostres10CompletedHandler;
@@ -339,6 +348,238 @@ namespace Mòdul_Mòbil.ServiceReference {
             }
             remove {
                 this.llistaSegons7CompletedHandler = ((System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs>)(System.Delegate.Remove(this.llistaSegons7CompletedHandler, value)));
+            }
+        }
+
+        /// <summary>
+        /// Each numbered event is separate from the unnumbered one of the same name, such as
+        /// LlistaBegudesCompleted; a handler on one never receives the other's completions.
+        /// </summary>
+        public event System.EventHandler<LlistaPostres7CompletedEventArgs> LlistaPostres7Completed;
+        
+        public event System.EventHandler<LlistaBegudes7CompletedEventArgs> LlistaBegudes7Completed;
+        
+        public event System.EventHandler<LlistaPrimers8CompletedEventArgs> LlistaPrimers8Completed;
+        
+        public event System.EventHandler<LlistaSegons8CompletedEventArgs> LlistaSegons8Completed;
+        
+        public event System.EventHandler<LlistaPostres8CompletedEventArgs> LlistaPostres8Completed;
+        
+        public event System.EventHandler<LlistaBegudes8CompletedEventArgs> LlistaBegudes8Completed;
+        
+        public event System.EventHandler<LlistaPrimers9CompletedEventArgs> LlistaPrimers9Completed;
+        
+        public event System.EventHandler<LlistaSegons9CompletedEventArgs> LlistaSegons9Completed;
+        
+        public event System.EventHandler<GetDataCompletedEventArgs> GetDataCompleted;
+        
+        /// <summary>
+        /// Handlers stay attached to this client, so subscribing again on each login attempt makes
+        /// every later completion run the handler several times.
+        /// </summary>
+        public event System.EventHandler<ValidarAccesCompletedEventArgs> ValidarAccesCompleted;
+        
+        public event System.EventHandler<LlistaBegudesCompletedEventArgs> LlistaBegudesCompleted;
+        
+        public event System.EventHandler<LlistaInfusionsCompletedEventArgs> LlistaInfusionsCompleted;
+        
+        public event System.EventHandler<LlistaPostresCompletedEventArgs> LlistaPostresCompleted;
+        
+        public event System.EventHandler<LlistaPastaCompletedEventArgs> LlistaPastaCompleted;
+        
+        public event System.EventHandler<LlistaCarnsCompletedEventArgs> LlistaCarnsCompleted;
+        
+        public event System.EventHandler<LlistaPeixosCompletedEventArgs> LlistaPeixosCompleted;
+        
+        public event System.EventHandler<LlistaAmanidesCompletedEventArgs> LlistaAmanidesCompleted;
+        
+        public event System.EventHandler<LlistaEntrantsCompletedEventArgs> LlistaEntrantsCompleted;
+        
+        /// <summary>
+        /// These four save, delete and serve operations return no data, so their handlers get plain
+        /// AsyncCompletedEventArgs; check Error and Cancelled to learn whether the call succeeded.
+        /// </summary>
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> GuardarComandaCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> GuardarConsumicioComandaCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> EsborrarConsumicioComandaCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ServirConsumicioComandaCompleted;
+        
+        public event System.EventHandler<ConsultarTaulaCompletedEventArgs> ConsultarTaulaCompleted;
+
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> tancarComandaCompletedHandler;
+        
+        private System.EventHandler<LlistaComandesTaulaCompletedEventArgs> llistaComandesTaulaCompletedHandler;
+        
+        private System.EventHandler<GetComandaCompletedEventArgs> getComandaCompletedHandler;
+        
+        private System.EventHandler<LlistaPrimersDiaCompletedEventArgs> llistaPrimersDiaCompletedHandler;
+        
+        private System.EventHandler<LlistaSegonsDiaCompletedEventArgs> llistaSegonsDiaCompletedHandler;
+        
+        private System.EventHandler<LlistaPostresDiaCompletedEventArgs> llistaPostresDiaCompletedHandler;
+        
+        private System.EventHandler<LlistaBegudesDiaCompletedEventArgs> llistaBegudesDiaCompletedHandler;
+        
+        private System.EventHandler<LlistaPrimers1CompletedEventArgs> llistaPrimers1CompletedHandler;
+        
+        private System.EventHandler<LlistaSegons1CompletedEventArgs> llistaSegons1CompletedHandler;
+        
+        private System.EventHandler<LlistaPostres1CompletedEventArgs> llistaPostres1CompletedHandler;
+        
+        private System.EventHandler<LlistaBegudes1CompletedEventArgs> llistaBegudes1CompletedHandler;
+        
+        private System.EventHandler<LlistaPrimers2CompletedEventArgs> llistaPrimers2CompletedHandler;
+        
+        private System.EventHandler<LlistaSegons2CompletedEventArgs> llistaSegons2CompletedHandler;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> openCompletedHandler;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> closeCompletedHandler;
+        
+        /// <summary>
+        /// Adding and removing go straight to the field through delegate combine and remove.
+        /// Removing a handler that was never added changes nothing. Adding the same handler twice
+        /// makes it run twice per completion.
+        /// </summary>
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TancarComandaCompleted {
+            add {
+                this.tancarComandaCompletedHandler += value;
+            }
+            remove {
+                this.tancarComandaCompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<LlistaComandesTaulaCompletedEventArgs> LlistaComandesTaulaCompleted {
+            add {
+                this.llistaComandesTaulaCompletedHandler += value;
+            }
+            remove {
+                this.llistaComandesTaulaCompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<GetComandaCompletedEventArgs> GetComandaCompleted {
+            add {
+                this.getComandaCompletedHandler += value;
+            }
+            remove {
+                this.getComandaCompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<LlistaPrimersDiaCompletedEventArgs> LlistaPrimersDiaCompleted {
+            add {
+                this.llistaPrimersDiaCompletedHandler += value;
+            }
+            remove {
+                this.llistaPrimersDiaCompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<LlistaSegonsDiaCompletedEventArgs> LlistaSegonsDiaCompleted {
+            add {
+                this.llistaSegonsDiaCompletedHandler += value;
+            }
+            remove {
+                this.llistaSegonsDiaCompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<LlistaPostresDiaCompletedEventArgs> LlistaPostresDiaCompleted {
+            add {
+                this.llistaPostresDiaCompletedHandler += value;
+            }
+            remove {
+                this.llistaPostresDiaCompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<LlistaBegudesDiaCompletedEventArgs> LlistaBegudesDiaCompleted {
+            add {
+                this.llistaBegudesDiaCompletedHandler += value;
+            }
+            remove {
+                this.llistaBegudesDiaCompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<LlistaPrimers1CompletedEventArgs> LlistaPrimers1Completed {
+            add {
+                this.llistaPrimers1CompletedHandler += value;
+            }
+            remove {
+                this.llistaPrimers1CompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<LlistaSegons1CompletedEventArgs> LlistaSegons1Completed {
+            add {
+                this.llistaSegons1CompletedHandler += value;
+            }
+            remove {
+                this.llistaSegons1CompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<LlistaPostres1CompletedEventArgs> LlistaPostres1Completed {
+            add {
+                this.llistaPostres1CompletedHandler += value;
+            }
+            remove {
+                this.llistaPostres1CompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<LlistaBegudes1CompletedEventArgs> LlistaBegudes1Completed {
+            add {
+                this.llistaBegudes1CompletedHandler += value;
+            }
+            remove {
+                this.llistaBegudes1CompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<LlistaPrimers2CompletedEventArgs> LlistaPrimers2Completed {
+            add {
+                this.llistaPrimers2CompletedHandler += value;
+            }
+            remove {
+                this.llistaPrimers2CompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<LlistaSegons2CompletedEventArgs> LlistaSegons2Completed {
+            add {
+                this.llistaSegons2CompletedHandler += value;
+            }
+            remove {
+                this.llistaSegons2CompletedHandler -= value;
+            }
+        }
+        
+        /// <summary>
+        /// Open and close completions carry plain AsyncCompletedEventArgs because those calls
+        /// return no value. Only Error, Cancelled and UserState carry information.
+        /// </summary>
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted {
+            add {
+                this.openCompletedHandler += value;
+            }
+            remove {
+                this.openCompletedHandler -= value;
+            }
+        }
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted {
+            add {
+                this.closeCompletedHandler += value;
+            }
+            remove {
+                this.closeCompletedHandler -= value;
             }
         }
     }
