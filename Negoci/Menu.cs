@@ -40,7 +40,7 @@ namespace Negoci
 
                 Menus c = new Menus();
                 c.nomMenu = nom;
-                c.preu = (double)preu;
+                c.preu = preu;
                 c.incIva = incIVA;
                 c.incBeguda = incBeguda;
                 c.minComensals = comensals;
@@ -60,11 +60,10 @@ namespace Negoci
 
                 foreach (string element in primers)
                 {
-                    String nomConsumicio = element;
                     Consumicio_Seccio_Menu csm = new Consumicio_Seccio_Menu();
                     csm.nomMenu = nom;
                     csm.nomSeccio = "primers";
-                    csm.nomConsumicioCatala = nomConsumicio;
+                    csm.nomConsumicioCatala = element;
                     db.Consumicio_Seccio_Menu.InsertOnSubmit(csm);
                     db.SubmitChanges();
 
@@ -74,11 +73,10 @@ namespace Negoci
 
                 foreach (string element in segons)
                 {
-                    String nomConsumicio = element;
                     Consumicio_Seccio_Menu csm = new Consumicio_Seccio_Menu();
                     csm.nomMenu = nom;
                     csm.nomSeccio = "segons";
-                    csm.nomConsumicioCatala = nomConsumicio;
+                    csm.nomConsumicioCatala = element;
                     db.Consumicio_Seccio_Menu.InsertOnSubmit(csm);
                     db.SubmitChanges();
 
@@ -88,11 +86,10 @@ namespace Negoci
 
                 foreach (string element in postres)
                 {
-                    String nomConsumicio = element;
                     Consumicio_Seccio_Menu csm = new Consumicio_Seccio_Menu();
                     csm.nomMenu = nom;
                     csm.nomSeccio = "postres";
-                    csm.nomConsumicioCatala = nomConsumicio;
+                    csm.nomConsumicioCatala = element;
                     db.Consumicio_Seccio_Menu.InsertOnSubmit(csm);
                     db.SubmitChanges();
 
@@ -102,11 +99,10 @@ namespace Negoci
 
                 foreach (string element in begudes)
                 {
-                    String nomConsumicio = element;
                     Consumicio_Seccio_Menu csm = new Consumicio_Seccio_Menu();
                     csm.nomMenu = nom;
                     csm.nomSeccio = "begudes";
-                    csm.nomConsumicioCatala = nomConsumicio;
+                    csm.nomConsumicioCatala = element;
                     db.Consumicio_Seccio_Menu.InsertOnSubmit(csm);
                     db.SubmitChanges();
 

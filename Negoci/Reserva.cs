@@ -186,10 +186,10 @@ namespace Negoci
             {
                 // The booking must come from this same context so that the change to its comments
                 // is picked up by SubmitChanges below.
-                NGDades.Reserves reserf = GetReserva(id);
+                NGDades.Reserves reserva = GetReserva(id);
                 // Replaces the whole comment text, including the client details appended when the
                 // booking was made.
-                reserf.comentaris = comentaris;
+                reserva.comentaris = comentaris;
                 db.SubmitChanges();
 
                 db.Connection.Close();
