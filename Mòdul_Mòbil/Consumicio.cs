@@ -19,7 +19,7 @@ namespace Mòdul_Mòbil
         /// Connexió al Servei i a les seves Bases de Dades
         /// </summary>
 
-        ServiceReference.ServiceClient serviceeClient = new ServiceReference.ServiceClient();
+        ServiceReference.ServiceClient serviceClient = new ServiceReference.ServiceClient();
 
         /// <summary>
         /// Creacions de les Llistes de les Begudes
@@ -72,50 +72,50 @@ namespace Mòdul_Mòbil
         private void CarregarLlistes()
         {
             //L'apuntem al metode que s'executara al acabar la crida al servei
-            serviceeClient.LlistaBegudes4Completed += new EventHandler<ServiceReference.LlistaBegudes4CompletedEventArgs>(serviceClient_LlistaBegudes4Completed);
+            serviceClient.LlistaBegudes4Completed += new EventHandler<ServiceReference.LlistaBegudes4CompletedEventArgs>(serviceClient_LlistaBegudes4Completed);
             // Each subscription pairs with the handler of the same name and suffix. Wiring a
             // handler to the wrong event stores the reply in the wrong list.
-            serviceeClient.LlistaPrimers5Completed += new EventHandler<ServiceReference.LlistaPrimers5CompletedEventArgs>(serviceClient_LlistaPrimers5Completed);
-            serviceeClient.LlistaSegons5Completed += new EventHandler<ServiceReference.LlistaSegons5CompletedEventArgs>(serviceClient_LlistaSegons5Completed);
-            serviceeClient.LlistaPostres5Completed += new EventHandler<ServiceReference.LlistaPostres5CompletedEventArgs>(serviceClient_LlistaPostres5Completed);
-            serviceeClient.LlistaBegudes5Completed += new EventHandler<ServiceReference.LlistaBegudes5CompletedEventArgs>(serviceClient_LlistaBegudes5Completed);
-            serviceeClient.LlistaPrimers6Completed += new EventHandler<ServiceReference.LlistaPrimers6CompletedEventArgs>(serviceClient_LlistaPrimers6Completed);
-            serviceeClient.LlistaSegons6Completed += new EventHandler<ServiceReference.LlistaSegons6CompletedEventArgs>(serviceClient_LlistaSegons6Completed);
-            serviceeClient.LlistaPostres6Completed += new EventHandler<ServiceReference.LlistaPostres6CompletedEventArgs>(serviceClient_LlistaPostres6Completed);
-            serviceeClient.LlistaBegudes6Completed += new EventHandler<ServiceReference.LlistaBegudes6CompletedEventArgs>(serviceClient_LlistaBegudes6Completed);
-            serviceeClient.LlistaPrimers7Completed += new EventHandler<ServiceReference.LlistaPrimers7CompletedEventArgs>(serviceClient_LlistaPrimers7Completed);
-            serviceeClient.LlistaSegons7Completed += new EventHandler<ServiceReference.LlistaSegons7CompletedEventArgs>(serviceClient_LlistaSegons7Completed);
+            serviceClient.LlistaPrimers5Completed += new EventHandler<ServiceReference.LlistaPrimers5CompletedEventArgs>(serviceClient_LlistaPrimers5Completed);
+            serviceClient.LlistaSegons5Completed += new EventHandler<ServiceReference.LlistaSegons5CompletedEventArgs>(serviceClient_LlistaSegons5Completed);
+            serviceClient.LlistaPostres5Completed += new EventHandler<ServiceReference.LlistaPostres5CompletedEventArgs>(serviceClient_LlistaPostres5Completed);
+            serviceClient.LlistaBegudes5Completed += new EventHandler<ServiceReference.LlistaBegudes5CompletedEventArgs>(serviceClient_LlistaBegudes5Completed);
+            serviceClient.LlistaPrimers6Completed += new EventHandler<ServiceReference.LlistaPrimers6CompletedEventArgs>(serviceClient_LlistaPrimers6Completed);
+            serviceClient.LlistaSegons6Completed += new EventHandler<ServiceReference.LlistaSegons6CompletedEventArgs>(serviceClient_LlistaSegons6Completed);
+            serviceClient.LlistaPostres6Completed += new EventHandler<ServiceReference.LlistaPostres6CompletedEventArgs>(serviceClient_LlistaPostres6Completed);
+            serviceClient.LlistaBegudes6Completed += new EventHandler<ServiceReference.LlistaBegudes6CompletedEventArgs>(serviceClient_LlistaBegudes6Completed);
+            serviceClient.LlistaPrimers7Completed += new EventHandler<ServiceReference.LlistaPrimers7CompletedEventArgs>(serviceClient_LlistaPrimers7Completed);
+            serviceClient.LlistaSegons7Completed += new EventHandler<ServiceReference.LlistaSegons7CompletedEventArgs>(serviceClient_LlistaSegons7Completed);
 
-            serviceeClient.LlistaPostres7Completed += new EventHandler<ServiceReference.LlistaPostres7CompletedEventArgs>(serviceClient_LlistaPostres7Completed);
+            serviceClient.LlistaPostres7Completed += new EventHandler<ServiceReference.LlistaPostres7CompletedEventArgs>(serviceClient_LlistaPostres7Completed);
 
             //Executem el metode de la accio de Visualitzar Begudes 4               
 
-            serviceeClient.LlistaBegudes4Async();
+            serviceClient.LlistaBegudes4Async();
 
             // The twelve calls run at the same time and replies may come back in any order, so no
             // code should expect one list to be filled before another.
-            serviceeClient.LlistaPrimers5Async();
+            serviceClient.LlistaPrimers5Async();
 
-            serviceeClient.LlistaPrimers6Async();
+            serviceClient.LlistaPrimers6Async();
 
-            serviceeClient.LlistaPrimers7Async();
+            serviceClient.LlistaPrimers7Async();
 
-            serviceeClient.LlistaSegons5Async();
+            serviceClient.LlistaSegons5Async();
 
-            serviceeClient.LlistaSegons6Async();
+            serviceClient.LlistaSegons6Async();
 
-            serviceeClient.LlistaSegons7Async();
+            serviceClient.LlistaSegons7Async();
 
-            serviceeClient.LlistaPostres5Async();
+            serviceClient.LlistaPostres5Async();
 
-            serviceeClient.LlistaPostres6Async();
+            serviceClient.LlistaPostres6Async();
 
-            serviceeClient.LlistaPostres7Async();
+            serviceClient.LlistaPostres7Async();
 
-            serviceeClient.LlistaBegudes5Async();
+            serviceClient.LlistaBegudes5Async();
 
             // Nothing waits here. The method returns before any list is filled.
-            serviceeClient.LlistaBegudes6Async();
+            serviceClient.LlistaBegudes6Async();
            
         }
 

@@ -16,7 +16,6 @@ namespace Mòdul_Mòbil
         {
             this.comanda = c;
             this.InitializeComponent();
-            ServiceClient proxy = new ServiceClient();
         }
 
         void proxy_GuardarComandaCompleted(object sender, AsyncCompletedEventArgs e)
