@@ -21,8 +21,6 @@ namespace WpfPresentacio
             // Every loader and handler creates its own ServiceClient. Only the combos and lists
             // are filled here, before the window is shown, so a service failure during loading
             // ends construction.
-            ServiceReference.ServiceClient servei = new ServiceReference.ServiceClient();
-
             carregarComboSeccio();
             carregarComboNom();
             carregarComboSeccioC();
@@ -209,17 +207,15 @@ namespace WpfPresentacio
             cbDies.Items.Add("Dissabte");
             cbDies.Items.Add("Diumenge");
 
-            Menus m;
             foreach (Menus menu in servei.LlistaMenus())
             {
-                m = menu;
-                if (m.nomMenu.Equals("Monday")) cbDies.Items.Remove("Dilluns");
-                if (m.nomMenu.Equals("Tuesday")) cbDies.Items.Remove("Dimarts");
-                if (m.nomMenu.Equals("Wednesday")) cbDies.Items.Remove("Dimecres");
-                if (m.nomMenu.Equals("Thursday")) cbDies.Items.Remove("Dijous");
-                if (m.nomMenu.Equals("Friday")) cbDies.Items.Remove("Divendres");
-                if (m.nomMenu.Equals("Saturday")) cbDies.Items.Remove("Dissabte");
-                if (m.nomMenu.Equals("Sunday")) cbDies.Items.Remove("Diumenge");
+                if (menu.nomMenu.Equals("Monday")) cbDies.Items.Remove("Dilluns");
+                if (menu.nomMenu.Equals("Tuesday")) cbDies.Items.Remove("Dimarts");
+                if (menu.nomMenu.Equals("Wednesday")) cbDies.Items.Remove("Dimecres");
+                if (menu.nomMenu.Equals("Thursday")) cbDies.Items.Remove("Dijous");
+                if (menu.nomMenu.Equals("Friday")) cbDies.Items.Remove("Divendres");
+                if (menu.nomMenu.Equals("Saturday")) cbDies.Items.Remove("Dissabte");
+                if (menu.nomMenu.Equals("Sunday")) cbDies.Items.Remove("Diumenge");
             }
         }
 
@@ -245,11 +241,9 @@ namespace WpfPresentacio
             cbMenu.Items.Add("Menú 9");
             cbMenu.Items.Add("Menú 10");
 
-            Menus m;
             foreach (Menus menu in servei.LlistaMenus())
             {
-                m = menu;
-                cbMenu.Items.Remove(m.nomMenu);
+                cbMenu.Items.Remove(menu.nomMenu);
             }
         }
 
@@ -421,7 +415,7 @@ namespace WpfPresentacio
 
         #endregion
 
-        #region Nestejar Consumicio
+        #region Netejar Consumicio
 
         private void NetejarNovaConsumicio()
         {
@@ -503,11 +497,9 @@ namespace WpfPresentacio
         {
             try
             {
-                ServiceReference.ServiceClient servei = new ServiceReference.ServiceClient();
-
-                // When a combo is reset to -1 this is called with null, which ExisteixComanda
+                // When a combo is reset to -1 this is called with null, which ExisteixConsumicio
                 // counts as present, so nothing is added.
-                var existeix = ExisteixComanda(listBoxPrimers, (string)comboPrimers.SelectedValue);
+                var existeix = ExisteixConsumicio(listBoxPrimers, (string)comboPrimers.SelectedValue);
                 if (!existeix)
                 {
                     listBoxPrimers.Items.Add((string)comboPrimers.SelectedValue);
@@ -519,9 +511,7 @@ namespace WpfPresentacio
 
         private void comboPrimersC_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            ServiceReference.ServiceClient servei = new ServiceReference.ServiceClient();
-
-            var existeix = ExisteixComanda(listBoxPrimersC, (string)comboPrimersC.SelectedValue);
+            var existeix = ExisteixConsumicio(listBoxPrimersC, (string)comboPrimersC.SelectedValue);
             if (!existeix)
             {
                 listBoxPrimersC.Items.Add((string)comboPrimersC.SelectedValue);
@@ -531,9 +521,7 @@ namespace WpfPresentacio
 
         private void comboSegon_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            ServiceReference.ServiceClient servei = new ServiceReference.ServiceClient();
-
-            var existeix = ExisteixComanda(listBoxSegons, (string)comboSegons.SelectedValue);
+            var existeix = ExisteixConsumicio(listBoxSegons, (string)comboSegons.SelectedValue);
             if (!existeix)
             {
                 listBoxSegons.Items.Add((string)comboSegons.SelectedValue);
@@ -543,9 +531,7 @@ namespace WpfPresentacio
 
         private void comboSegonsC_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            ServiceReference.ServiceClient servei = new ServiceReference.ServiceClient();
-
-            var existeix = ExisteixComanda(listBoxSegonsC, (string)comboSegonsC.SelectedValue);
+            var existeix = ExisteixConsumicio(listBoxSegonsC, (string)comboSegonsC.SelectedValue);
             if (!existeix)
             {
                 listBoxSegonsC.Items.Add((string)comboSegonsC.SelectedValue);
@@ -554,9 +540,7 @@ namespace WpfPresentacio
 
         private void comboPostres_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            ServiceReference.ServiceClient servei = new ServiceReference.ServiceClient();
-
-            var existeix = ExisteixComanda(listBoxPostres, (string)comboPostres.SelectedValue);
+            var existeix = ExisteixConsumicio(listBoxPostres, (string)comboPostres.SelectedValue);
             if (!existeix)
             {
                 listBoxPostres.Items.Add((string)comboPostres.SelectedValue);
@@ -565,9 +549,7 @@ namespace WpfPresentacio
 
         private void comboPostresC_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            ServiceReference.ServiceClient servei = new ServiceReference.ServiceClient();
-
-            var existeix = ExisteixComanda(listBoxPostresC, (string)comboPostresC.SelectedValue);
+            var existeix = ExisteixConsumicio(listBoxPostresC, (string)comboPostresC.SelectedValue);
             if (!existeix)
             {
                 listBoxPostresC.Items.Add((string)comboPostresC.SelectedValue);
@@ -576,9 +558,7 @@ namespace WpfPresentacio
 
         private void comboBegudes_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            ServiceReference.ServiceClient servei = new ServiceReference.ServiceClient();
-
-            var existeix = ExisteixComanda(listBoxBegudes, (string)comboBegudes.SelectedValue);
+            var existeix = ExisteixConsumicio(listBoxBegudes, (string)comboBegudes.SelectedValue);
             if (!existeix)
             {
                 listBoxBegudes.Items.Add((string)comboBegudes.SelectedValue);
@@ -588,9 +568,7 @@ namespace WpfPresentacio
 
         private void comboBegudesC_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            ServiceReference.ServiceClient servei = new ServiceReference.ServiceClient();
-
-            var existeix = ExisteixComanda(listBoxBegudesC, (string)comboBegudesC.SelectedValue);
+            var existeix = ExisteixConsumicio(listBoxBegudesC, (string)comboBegudesC.SelectedValue);
             if (!existeix)
             {
                 listBoxBegudesC.Items.Add((string)comboBegudesC.SelectedValue);
@@ -601,7 +579,7 @@ namespace WpfPresentacio
         /// Items hold plain strings, so Contains compares by value. This keeps the same dish from
         /// being added to one course twice.
         /// </summary>
-        private bool ExisteixComanda(ListBox listbox, String nomConsumicio)
+        private bool ExisteixConsumicio(ListBox listbox, String nomConsumicio)
         {
             if (nomConsumicio == null || listbox.Items.Contains(nomConsumicio))
                 return true;
