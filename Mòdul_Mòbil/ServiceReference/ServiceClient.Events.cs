@@ -58,9 +58,10 @@ namespace Mòdul_Mòbil.ServiceReference {
         
         /// <summary>
         /// This accessor pair keeps its handlers in its own field, llistaSegons10CompletedHandler.
-        /// Every event below follows the same pattern with a different field. If one accessor is
-        /// edited to use another event's field, handlers for that list would fire on the wrong
-        /// completion, so the add and remove bodies of each pair must always name the same field.
+        /// Every other event here with add and remove accessors follows the same pattern with its
+        /// own field. If one accessor is edited to use another event's field, handlers for that
+        /// list would fire on the wrong completion, so the add and remove bodies of each pair must
+        /// always name the same field.
         /// </summary>
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs> LlistaSegons10Completed {
             add {
